@@ -1,0 +1,17 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// Holds only the integer passed at construction for this type; this class adds no apply or
+    /// exec of its own.
+    /// </summary>
+    [Serializable]
+    public class __new_cArray_cAssemblyBuilder : Closure {
+        public int _get_cts_cAssemblyBuilder;
+        public __new_cArray_cAssemblyBuilder(int _get_cts_cAssemblyBuilder) {
+            this._get_cts_cAssemblyBuilder = _get_cts_cAssemblyBuilder;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// Holds only the integer passed at construction for this element type; this class adds no
+    /// apply or exec of its own.
+    /// </summary>
+    [Serializable]
+    public class __new_cArray_cConstructorBuilder : Closure {
+        public int _get_cts_cConstructorBuilder;
+        public __new_cArray_cConstructorBuilder(int _get_cts_cConstructorBuilder) {
+            this._get_cts_cConstructorBuilder = _get_cts_cConstructorBuilder;
+        }
+    }
+}

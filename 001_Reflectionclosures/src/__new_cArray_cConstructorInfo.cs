@@ -1,0 +1,16 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// Holds only the integer passed at construction; this class adds no apply or exec of its own.
+    /// </summary>
+    [Serializable]
+    public class __new_cArray_cConstructorInfo : Closure {
+        public int _get_cts_cConstructorInfo;
+        public __new_cArray_cConstructorInfo(int _get_cts_cConstructorInfo) {
+            this._get_cts_cConstructorInfo = _get_cts_cConstructorInfo;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// Holds only the integer passed at construction for this element type; this class adds no
+    /// apply or exec of its own, so nothing else is stored.
+    /// </summary>
+    [Serializable]
+    public class __new_cArray_cCustomAttributeBuilder : Closure {
+        public int _get_cts_cCustomAttributeBuilder;
+        public __new_cArray_cCustomAttributeBuilder(int _get_cts_cCustomAttributeBuilder) {
+            this._get_cts_cCustomAttributeBuilder = _get_cts_cCustomAttributeBuilder;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// Holds only the integer passed at construction for this type; this class adds no apply or
+    /// exec of its own.
+    /// </summary>
+    [Serializable]
+    public class __new_cArray_cFieldBuilder : Closure {
+        public int _get_cts_cFieldBuilder;
+        public __new_cArray_cFieldBuilder(int _get_cts_cFieldBuilder) {
+            this._get_cts_cFieldBuilder = _get_cts_cFieldBuilder;
+        }
+    }
+}

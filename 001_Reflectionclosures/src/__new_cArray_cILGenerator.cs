@@ -1,0 +1,17 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// Holds only the integer passed at construction for this type; this class adds no apply or
+    /// exec of its own.
+    /// </summary>
+    [Serializable]
+    public class __new_cArray_cILGenerator : Closure {
+        public int _get_cts_cILGenerator;
+        public __new_cArray_cILGenerator(int _get_cts_cILGenerator) {
+            this._get_cts_cILGenerator = _get_cts_cILGenerator;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// Holds only the integer passed at construction; adds no apply or exec.
+    /// </summary>
+    [Serializable]
+    public class __new_cArray_cLabel : Closure {
+        public int _get_cts_cLabel;
+        public __new_cArray_cLabel(int _get_cts_cLabel) {
+            this._get_cts_cLabel = _get_cts_cLabel;
+        }
+    }
+}

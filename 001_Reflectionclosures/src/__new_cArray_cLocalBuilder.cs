@@ -1,0 +1,17 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// Holds only the integer passed at construction for this type; this class adds no apply or
+    /// exec of its own.
+    /// </summary>
+    [Serializable]
+    public class __new_cArray_cLocalBuilder : Closure {
+        public int _get_cts_cLocalBuilder;
+        public __new_cArray_cLocalBuilder(int _get_cts_cLocalBuilder) {
+            this._get_cts_cLocalBuilder = _get_cts_cLocalBuilder;
+        }
+    }
+}

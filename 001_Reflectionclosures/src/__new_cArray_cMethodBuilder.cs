@@ -1,0 +1,17 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// Holds only the integer passed at construction for this type; this class adds no apply or
+    /// exec of its own.
+    /// </summary>
+    [Serializable]
+    public class __new_cArray_cMethodBuilder : Closure {
+        public int _get_cts_cMethodBuilder;
+        public __new_cArray_cMethodBuilder(int _get_cts_cMethodBuilder) {
+            this._get_cts_cMethodBuilder = _get_cts_cMethodBuilder;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// Holds only the integer passed at construction for this type; this class adds no apply or
+    /// exec of its own.
+    /// </summary>
+    [Serializable]
+    public class __new_cArray_cModuleBuilder : Closure {
+        public int _get_cts_cModuleBuilder;
+        public __new_cArray_cModuleBuilder(int _get_cts_cModuleBuilder) {
+            this._get_cts_cModuleBuilder = _get_cts_cModuleBuilder;
+        }
+    }
+}

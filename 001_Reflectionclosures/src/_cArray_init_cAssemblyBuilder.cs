@@ -1,0 +1,19 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// The self field points back to this instance, so a copy made for partial application can keep
+    /// the original.
+    /// </summary>
+    [Serializable]
+    public class _cArray_init_cAssemblyBuilder : PappClosure {
+        public int set;
+        public _cArray_init_cAssemblyBuilder self;
+        public _cArray_init_cAssemblyBuilder(int set) : base(1) {
+            this.set = set;
+            self = this;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    [Serializable]
+    public partial class _fun_149 : Closure {
+        public int _fun_149_field;
+        public _fun_149(int _fun_149_field) {
+            this._fun_149_field = _fun_149_field;
+        }
+
+        /// <summary>
+        /// A non-array argument fails this cast with InvalidCastException before exec runs; this
+        /// instance is passed as the environment.
+        /// </summary>
+        public override object apply(object A_0) {
+            return exec((object[]) A_0, this);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// Writes one element of an object array; the arity given to the base is 2.
+    /// </summary>
+    [Serializable]
+    public class _fun_183 : PappClosure {
+        public _fun_183() : base(2) {
+        }
+
+        /// <summary>
+        /// The array is passed first, then the index, then the new value; the result is whatever
+        /// Jacare returns.
+        /// </summary>
+        public static object exec(object prim, int prim_0, object prim_1) {
+            System.Array prim_ = (System.Array) prim;
+            object prim_2 = 
+            Jacare.set_object_array_element(prim_, prim_0, prim_1);
+            return prim_2;
+        }
+    }
+}

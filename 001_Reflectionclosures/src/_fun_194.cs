@@ -1,0 +1,25 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    /// <summary>
+    /// Reads one element of an object array; the arity given to the base is 1.
+    /// </summary>
+    [Serializable]
+    public class _fun_194 : PappClosure {
+        public _fun_194() : base(1) {
+        }
+
+        /// <summary>
+        /// The cast fails for anything that is not a System.Array; the index is passed to Jacare
+        /// unchecked.
+        /// </summary>
+        public static object exec(object prim, int prim_0) {
+            System.Array prim_ = (System.Array) prim;
+            object prim_1 = 
+            Jacare.get_object_array_element(prim_, prim_0);
+            return prim_1;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using CamIL;
+using System;
+using System.Reflection.Emit;
+
+namespace Reflection.closures {
+    [Serializable]
+    public partial class _fun_196 : Closure {
+        public _fun_196() {
+        }
+
+        /// <summary>
+        /// The argument goes to exec unchanged; exec is declared in the other part of this partial
+        /// class.
+        /// </summary>
+        public override object apply(object A_0) {
+            return exec(A_0);
+        }
+    }
+}

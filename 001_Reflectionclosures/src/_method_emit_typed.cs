@@ -1,0 +1,33 @@
+using System;
+
+
+namespace Reflection.closures {
+  [Serializable]
+  public partial class _method_emit_typed : CamIL.PappClosure {
+    /// <summary>
+    /// Emits an opcode with a type operand; it waits for two arguments after the receiver.
+    /// </summary>
+    public int __mid_emit_typed;
+    public int cts_ref;
+    public int _method_emit_typed_field;
+    public int _method_emit_typed_field_0;
+    public _method_emit_typed self;
+    public _method_emit_typed(int __mid_emit_typed, int cts_ref, int _method_emit_typed_field, int _method_emit_typed_field_0) : base(2) {
+      this.__mid_emit_typed = __mid_emit_typed;
+      this.cts_ref = cts_ref;
+      this._method_emit_typed_field = _method_emit_typed_field;
+      this._method_emit_typed_field_0 = _method_emit_typed_field_0;
+      this.self = this;
+    }
+    /// <summary>
+    /// Argument order is receiver, opcode, type wrapper; the final argument is cast to an object
+    /// array.
+    /// </summary>
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _method_emit_typed(__mid_emit_typed, cts_ref, _method_emit_typed_field, _method_emit_typed_field_0){self = self}, A_0);
+      }
+      return exec((Object[]) ((Object[]) args)[0], (Object[]) ((Object[]) args)[1], ((Object[]) A_0), self);
+    }
+  }
+}
