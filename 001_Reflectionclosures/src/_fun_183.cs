@@ -18,7 +18,7 @@ namespace Reflection.closures {
         public static object exec(object prim, int prim_0, object prim_1) {
             System.Array prim_ = (System.Array) prim;
             object prim_2 = 
-            Jacare.set_object_array_element(prim_, prim_0, prim_1);
+            CamIL.Jacare.set_object_array_element(prim_, prim_0, prim_1);
             return prim_2;
         }
     }

@@ -18,7 +18,7 @@ namespace Reflection.closures {
         public static object exec(object prim, int prim_0) {
             System.Array prim_ = (System.Array) prim;
             object prim_1 = 
-            Jacare.get_object_array_element(prim_, prim_0);
+            CamIL.Jacare.get_object_array_element(prim_, prim_0);
             return prim_1;
         }
     }

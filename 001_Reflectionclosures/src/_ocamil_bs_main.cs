@@ -1063,7 +1063,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 )
 		{
 			{
-				return Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
 			}
 		}
 		
@@ -1092,7 +1092,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 , object prim_1 )
 		{
 			{
-				return Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
 			}
 		}
 		
@@ -1196,7 +1196,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 )
 		{
 			{
-				return Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
 			}
 		}
 		
@@ -1217,7 +1217,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 , object prim_1 )
 		{
 			{
-				return Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
 			}
 		}
 		
@@ -1301,7 +1301,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 )
 		{
 			{
-				return Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
 			}
 		}
 		
@@ -1321,7 +1321,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 , object prim_1 )
 		{
 			{
-				return Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
 			}
 		}
 		
@@ -1399,7 +1399,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 )
 		{
 			{
-				return Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
 			}
 		}
 		
@@ -1419,7 +1419,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 , object prim_1 )
 		{
 			{
-				return Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
 			}
 		}
 		
@@ -1497,7 +1497,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 )
 		{
 			{
-				return Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
 			}
 		}
 		
@@ -1517,7 +1517,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 , object prim_1 )
 		{
 			{
-				return Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
 			}
 		}
 		
@@ -1595,7 +1595,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 )
 		{
 			{
-				return Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
 			}
 		}
 		
@@ -1615,7 +1615,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 , object prim_1 )
 		{
 			{
-				return Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
 			}
 		}
 		
@@ -1693,7 +1693,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 )
 		{
 			{
-				return Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
 			}
 		}
 		
@@ -1713,7 +1713,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 , object prim_1 )
 		{
 			{
-				return Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
 			}
 		}
 		
@@ -1791,7 +1791,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 )
 		{
 			{
-				return Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
 			}
 		}
 		
@@ -1811,7 +1811,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 , object prim_1 )
 		{
 			{
-				return Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
 			}
 		}
 		
@@ -1889,7 +1889,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 )
 		{
 			{
-				return Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
 			}
 		}
 		
@@ -1909,7 +1909,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 , object prim_1 )
 		{
 			{
-				return Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
 			}
 		}
 		
@@ -1989,7 +1989,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 )
 		{
 			{
-				return Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
 			}
 		}
 		
@@ -2009,7 +2009,7 @@ namespace Reflection.closures
 		public static object exec( object prim , int prim_0 , object prim_1 )
 		{
 			{
-				return Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
 			}
 		}
 		

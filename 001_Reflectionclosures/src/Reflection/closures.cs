@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using CamIL;
 using Jacare.closures;
-using CamIL.closures;
 using CtsHierarchy;
 using CtsHierarchy.closures;
 namespace Reflection {
@@ -32,7 +31,7 @@ namespace Reflection {
    /// </summary>
    public static object[] exec(object self, object cts_ref, _fun_53 env) {
     if (_is_null.exec(cts_ref)) {
-     CamIL.Exception.raise(new object[] { ((object[])Top.@global)[ 1 ], "System.Reflection.FieldInfo".ToCharArray(), 0 });
+     CamIL.Exception.raise(new object[] { ((object[])CtsHierarchy.Top.@global)[ 1 ], "System.Reflection.FieldInfo".ToCharArray(), 0 });
     }
     // The slot is written only after the object is created from the class table, and before
     // obj_init runs, so initializers can already read the wrapped reference.
@@ -96,7 +95,7 @@ namespace Reflection {
    public static object[] exec(object self, object cts_ref, _fun_54 env) {
     // A null StrongNameKeyPair raises with this type name, before any object is allocated.
     if (_is_null.exec(cts_ref)) {
-     CamIL.Exception.raise(new object[] { ((object[])Top.@global)[ 1 ], "System.Reflection.StrongNameKeyPair".ToCharArray(), 0 });
+     CamIL.Exception.raise(new object[] { ((object[])CtsHierarchy.Top.@global)[ 1 ], "System.Reflection.StrongNameKeyPair".ToCharArray(), 0 });
     }
     var instance = (object[])(object)CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
     instance[ env.cts_ref ] = cts_ref;
@@ -146,7 +145,7 @@ namespace Reflection {
    public static object[] exec(object self, object cts_ref, _fun_55 env) {
     // A null Binder raises before an instance exists, so no half-built wrapper escapes.
     if (_is_null.exec(cts_ref)) {
-     CamIL.Exception.raise(new object[] { ((object[])Top.@global)[ 1 ], "System.Reflection.Binder".ToCharArray(), 0 });
+     CamIL.Exception.raise(new object[] { ((object[])CtsHierarchy.Top.@global)[ 1 ], "System.Reflection.Binder".ToCharArray(), 0 });
     }
     var instance = (object[])(object)CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
     instance[ env.cts_ref ] = cts_ref;
@@ -350,7 +349,7 @@ namespace Reflection {
    /// </summary>
    public static object[] exec(object self, object cts_ref, _fun_56 env) {
     if (_is_null.exec(cts_ref)) {
-     CamIL.Exception.raise(new object[] { ((object[])Top.@global)[ 1 ], "System.Reflection.Emit.AssemblyBuilder".ToCharArray(), 0 });
+     CamIL.Exception.raise(new object[] { ((object[])CtsHierarchy.Top.@global)[ 1 ], "System.Reflection.Emit.AssemblyBuilder".ToCharArray(), 0 });
     }
     var instance = (object[])(object)CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
     instance[ env.cts_ref ] = cts_ref;
@@ -510,7 +509,7 @@ namespace Reflection {
    /// </summary>
    public static object[] exec(object self, object cts_ref, _fun_59 env) {
     if (_is_null.exec(cts_ref)) {
-     CamIL.Exception.raise(new object[] { ((object[])Top.@global)[ 1 ], "System.Reflection.Emit.ModuleBuilder".ToCharArray(), 0 });
+     CamIL.Exception.raise(new object[] { ((object[])CtsHierarchy.Top.@global)[ 1 ], "System.Reflection.Emit.ModuleBuilder".ToCharArray(), 0 });
     }
     var instance = (object[])(object)CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
     instance[ env.cts_ref ] = cts_ref;
