@@ -32,7 +32,7 @@ namespace Emitil.closures {
     }
   }
   [Serializable]
-  public class _pc: Closure {
+  public partial class _pc: Closure {
     public _pc() {
     }
     public static object exec(char c) {
@@ -148,7 +148,7 @@ namespace Emitil.closures {
     }
   }
   [Serializable]
-  public class _classattr: Closure {
+  public partial class _classattr: Closure {
     public _classattr() {
     }
     public static object exec(int param) {
@@ -200,7 +200,7 @@ namespace Emitil.closures {
     }
   }
   [Serializable]
-  public class _fieldattribute: Closure {
+  public partial class _fieldattribute: Closure {
     public _fieldattribute() {
     }
     public static object exec(int param) {
@@ -243,7 +243,7 @@ namespace Emitil.closures {
     }
   }
   [Serializable]
-  public class _methodattribute: Closure {
+  public partial class _methodattribute: Closure {
     public _methodattribute() {
     }
     public static object exec(int param) {
@@ -286,7 +286,7 @@ namespace Emitil.closures {
     }
   }
   [Serializable]
-  public class _callconv: Closure {
+  public partial class _callconv: Closure {
     public _callconv() {
     }
     public static object exec(int param) {
@@ -298,7 +298,7 @@ namespace Emitil.closures {
     }
   }
   [Serializable]
-  public class _implementattribute: Closure {
+  public partial class _implementattribute: Closure {
     public _implementattribute() {
     }
     public static object exec(int param) {
