@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cAssemblyBuilder : Closure {
+    public partial class __new_cArray_cAssemblyBuilder : Closure {
         public int _get_cts_cAssemblyBuilder;
         public __new_cArray_cAssemblyBuilder(int _get_cts_cAssemblyBuilder) {
             this._get_cts_cAssemblyBuilder = _get_cts_cAssemblyBuilder;

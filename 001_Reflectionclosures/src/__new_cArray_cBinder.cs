@@ -7,7 +7,7 @@ namespace Reflection.closures {
     /// Holds only the integer passed at construction; this class adds no apply or exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cBinder : Closure {
+    public partial class __new_cArray_cBinder : Closure {
         public int _get_cts_cBinder;
         public __new_cArray_cBinder(int _get_cts_cBinder) {
             this._get_cts_cBinder = _get_cts_cBinder;

@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// apply or exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cConstructorBuilder : Closure {
+    public partial class __new_cArray_cConstructorBuilder : Closure {
         public int _get_cts_cConstructorBuilder;
         public __new_cArray_cConstructorBuilder(int _get_cts_cConstructorBuilder) {
             this._get_cts_cConstructorBuilder = _get_cts_cConstructorBuilder;

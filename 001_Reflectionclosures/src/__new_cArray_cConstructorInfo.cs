@@ -7,7 +7,7 @@ namespace Reflection.closures {
     /// Holds only the integer passed at construction; this class adds no apply or exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cConstructorInfo : Closure {
+    public partial class __new_cArray_cConstructorInfo : Closure {
         public int _get_cts_cConstructorInfo;
         public __new_cArray_cConstructorInfo(int _get_cts_cConstructorInfo) {
             this._get_cts_cConstructorInfo = _get_cts_cConstructorInfo;

@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// apply or exec of its own, so nothing else is stored.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cCustomAttributeBuilder : Closure {
+    public partial class __new_cArray_cCustomAttributeBuilder : Closure {
         public int _get_cts_cCustomAttributeBuilder;
         public __new_cArray_cCustomAttributeBuilder(int _get_cts_cCustomAttributeBuilder) {
             this._get_cts_cCustomAttributeBuilder = _get_cts_cCustomAttributeBuilder;

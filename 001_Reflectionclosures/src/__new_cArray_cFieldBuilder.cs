@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cFieldBuilder : Closure {
+    public partial class __new_cArray_cFieldBuilder : Closure {
         public int _get_cts_cFieldBuilder;
         public __new_cArray_cFieldBuilder(int _get_cts_cFieldBuilder) {
             this._get_cts_cFieldBuilder = _get_cts_cFieldBuilder;

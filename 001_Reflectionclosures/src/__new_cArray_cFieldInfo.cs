@@ -7,7 +7,7 @@ namespace Reflection.closures {
     /// Holds only the integer passed at construction; this class adds no apply or exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cFieldInfo : Closure {
+    public partial class __new_cArray_cFieldInfo : Closure {
         public int _get_cts_cFieldInfo;
         public __new_cArray_cFieldInfo(int _get_cts_cFieldInfo) {
             this._get_cts_cFieldInfo = _get_cts_cFieldInfo;

@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cILGenerator : Closure {
+    public partial class __new_cArray_cILGenerator : Closure {
         public int _get_cts_cILGenerator;
         public __new_cArray_cILGenerator(int _get_cts_cILGenerator) {
             this._get_cts_cILGenerator = _get_cts_cILGenerator;

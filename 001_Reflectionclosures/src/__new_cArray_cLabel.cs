@@ -7,7 +7,7 @@ namespace Reflection.closures {
     /// Holds only the integer passed at construction; adds no apply or exec.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cLabel : Closure {
+    public partial class __new_cArray_cLabel : Closure {
         public int _get_cts_cLabel;
         public __new_cArray_cLabel(int _get_cts_cLabel) {
             this._get_cts_cLabel = _get_cts_cLabel;

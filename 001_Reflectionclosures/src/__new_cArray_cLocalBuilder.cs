@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cLocalBuilder : Closure {
+    public partial class __new_cArray_cLocalBuilder : Closure {
         public int _get_cts_cLocalBuilder;
         public __new_cArray_cLocalBuilder(int _get_cts_cLocalBuilder) {
             this._get_cts_cLocalBuilder = _get_cts_cLocalBuilder;

@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cMethodBuilder : Closure {
+    public partial class __new_cArray_cMethodBuilder : Closure {
         public int _get_cts_cMethodBuilder;
         public __new_cArray_cMethodBuilder(int _get_cts_cMethodBuilder) {
             this._get_cts_cMethodBuilder = _get_cts_cMethodBuilder;

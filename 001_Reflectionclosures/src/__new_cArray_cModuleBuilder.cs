@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cModuleBuilder : Closure {
+    public partial class __new_cArray_cModuleBuilder : Closure {
         public int _get_cts_cModuleBuilder;
         public __new_cArray_cModuleBuilder(int _get_cts_cModuleBuilder) {
             this._get_cts_cModuleBuilder = _get_cts_cModuleBuilder;

@@ -7,7 +7,7 @@ namespace Reflection.closures {
     /// Holds only the integer passed at construction; this class adds no apply or exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cOpCodes : Closure {
+    public partial class __new_cArray_cOpCodes : Closure {
         public int _get_cts_cOpCodes;
         public __new_cArray_cOpCodes(int _get_cts_cOpCodes) {
             this._get_cts_cOpCodes = _get_cts_cOpCodes;

@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// apply or exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cStrongNameKeyPair : Closure {
+    public partial class __new_cArray_cStrongNameKeyPair : Closure {
         public int _get_cts_cStrongNameKeyPair;
         public __new_cArray_cStrongNameKeyPair(int _get_cts_cStrongNameKeyPair) {
             this._get_cts_cStrongNameKeyPair = _get_cts_cStrongNameKeyPair;

@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// exec of its own.
     /// </summary>
     [Serializable]
-    public class __new_cArray_cTypeBuilder : Closure {
+    public partial class __new_cArray_cTypeBuilder : Closure {
         public int _get_cts_cTypeBuilder;
         public __new_cArray_cTypeBuilder(int _get_cts_cTypeBuilder) {
             this._get_cts_cTypeBuilder = _get_cts_cTypeBuilder;

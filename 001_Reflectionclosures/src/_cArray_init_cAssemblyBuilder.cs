@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cAssemblyBuilder : PappClosure {
+    public partial class _cArray_init_cAssemblyBuilder : PappClosure {
         public int set;
         public _cArray_init_cAssemblyBuilder self;
         public _cArray_init_cAssemblyBuilder(int set) : base(1) {

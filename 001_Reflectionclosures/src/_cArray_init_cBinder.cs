@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cBinder : PappClosure {
+    public partial class _cArray_init_cBinder : PappClosure {
         public int set;
         public _cArray_init_cBinder self;
         public _cArray_init_cBinder(int set) : base(1) {

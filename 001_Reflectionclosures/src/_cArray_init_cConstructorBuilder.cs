@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cConstructorBuilder : PappClosure {
+    public partial class _cArray_init_cConstructorBuilder : PappClosure {
         public int set;
         public _cArray_init_cConstructorBuilder self;
         public _cArray_init_cConstructorBuilder(int set) : base(1) {

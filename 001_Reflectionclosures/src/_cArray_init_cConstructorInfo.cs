@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cConstructorInfo : PappClosure {
+    public partial class _cArray_init_cConstructorInfo : PappClosure {
         public int set;
         public _cArray_init_cConstructorInfo self;
         public _cArray_init_cConstructorInfo(int set) : base(1) {

@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cCustomAttributeBuilder : PappClosure {
+    public partial class _cArray_init_cCustomAttributeBuilder : PappClosure {
         public int set;
         public _cArray_init_cCustomAttributeBuilder self;
         public _cArray_init_cCustomAttributeBuilder(int set) : base(1) {

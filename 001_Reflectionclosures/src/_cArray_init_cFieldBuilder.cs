@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cFieldBuilder : PappClosure {
+    public partial class _cArray_init_cFieldBuilder : PappClosure {
         public int set;
         public _cArray_init_cFieldBuilder self;
         public _cArray_init_cFieldBuilder(int set) : base(1) {

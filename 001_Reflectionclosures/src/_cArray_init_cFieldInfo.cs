@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cFieldInfo : PappClosure {
+    public partial class _cArray_init_cFieldInfo : PappClosure {
         public int set;
         public _cArray_init_cFieldInfo self;
         public _cArray_init_cFieldInfo(int set) : base(1) {

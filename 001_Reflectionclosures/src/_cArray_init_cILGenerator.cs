@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cILGenerator : PappClosure {
+    public partial class _cArray_init_cILGenerator : PappClosure {
         public int set;
         public _cArray_init_cILGenerator self;
         public _cArray_init_cILGenerator(int set) : base(1) {

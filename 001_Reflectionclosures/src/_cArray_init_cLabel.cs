@@ -7,7 +7,7 @@ namespace Reflection.closures {
     /// The self field points back to this instance for copies made by partial application.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cLabel : PappClosure {
+    public partial class _cArray_init_cLabel : PappClosure {
         public int set;
         public _cArray_init_cLabel self;
         public _cArray_init_cLabel(int set) : base(1) {

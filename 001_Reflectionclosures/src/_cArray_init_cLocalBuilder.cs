@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cLocalBuilder : PappClosure {
+    public partial class _cArray_init_cLocalBuilder : PappClosure {
         public int set;
         public _cArray_init_cLocalBuilder self;
         public _cArray_init_cLocalBuilder(int set) : base(1) {

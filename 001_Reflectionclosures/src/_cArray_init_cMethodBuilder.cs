@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cMethodBuilder : PappClosure {
+    public partial class _cArray_init_cMethodBuilder : PappClosure {
         public int set;
         public _cArray_init_cMethodBuilder self;
         public _cArray_init_cMethodBuilder(int set) : base(1) {

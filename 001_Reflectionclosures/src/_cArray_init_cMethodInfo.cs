@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cMethodInfo : PappClosure {
+    public partial class _cArray_init_cMethodInfo : PappClosure {
         public int set;
         public _cArray_init_cMethodInfo self;
         public _cArray_init_cMethodInfo(int set) : base(1) {

@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cModuleBuilder : PappClosure {
+    public partial class _cArray_init_cModuleBuilder : PappClosure {
         public int set;
         public _cArray_init_cModuleBuilder self;
         public _cArray_init_cModuleBuilder(int set) : base(1) {

@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cOpCode : PappClosure {
+    public partial class _cArray_init_cOpCode : PappClosure {
         public int set;
         public _cArray_init_cOpCode self;
         public _cArray_init_cOpCode(int set) : base(1) {

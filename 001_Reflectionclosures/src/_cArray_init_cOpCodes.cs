@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cOpCodes : PappClosure {
+    public partial class _cArray_init_cOpCodes : PappClosure {
         public int set;
         public _cArray_init_cOpCodes self;
         public _cArray_init_cOpCodes(int set) : base(1) {

@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cStrongNameKeyPair : PappClosure {
+    public partial class _cArray_init_cStrongNameKeyPair : PappClosure {
         public int set;
         public _cArray_init_cStrongNameKeyPair self;
         public _cArray_init_cStrongNameKeyPair(int set) : base(1) {

@@ -8,7 +8,7 @@ namespace Reflection.closures {
     /// the original.
     /// </summary>
     [Serializable]
-    public class _cArray_init_cTypeBuilder : PappClosure {
+    public partial class _cArray_init_cTypeBuilder : PappClosure {
         public int set;
         public _cArray_init_cTypeBuilder self;
         public _cArray_init_cTypeBuilder(int set) : base(1) {

@@ -7,7 +7,7 @@ namespace Reflection.closures {
     /// Writes one element of an object array; the arity given to the base is 2.
     /// </summary>
     [Serializable]
-    public class _fun_187 : PappClosure {
+    public partial class _fun_187 : PappClosure {
         public _fun_187() : base(2) {
         }
 

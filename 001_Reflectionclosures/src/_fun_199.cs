@@ -7,7 +7,7 @@ namespace Reflection.closures {
     /// Writes one element of an object array; the arity given to the base is 2.
     /// </summary>
     [Serializable]
-    public class _fun_199 : PappClosure {
+    public partial class _fun_199 : PappClosure {
         public _fun_199() : base(2) {
         }
 

@@ -7,7 +7,7 @@ namespace Reflection.closures {
     /// Reads one element of an object array; the arity given to the base is 1.
     /// </summary>
     [Serializable]
-    public class _fun_202 : PappClosure {
+    public partial class _fun_202 : PappClosure {
         public _fun_202() : base(1) {
         }
 

@@ -1044,7 +1044,7 @@ namespace Reflection.closures
 	/// integer index.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_106: PappClosure
+	public partial class _fun_106: PappClosure
 	{
 		
 		/// <summary>
@@ -1074,7 +1074,7 @@ namespace Reflection.closures
 	/// and the value, and returns whatever the runtime helper returns.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_107: PappClosure
+	public partial class _fun_107: PappClosure
 	{
 		
 		/// <summary>
@@ -1141,7 +1141,7 @@ namespace Reflection.closures
 	/// it relies on code elsewhere in the partial set or the base class.
 	/// </summary>
 	[System.Serializable]
-	public class __new_cArray_cObject: Closure
+	public partial class __new_cArray_cObject: Closure
 	{
 		
 		/// <summary>
@@ -1162,7 +1162,7 @@ namespace Reflection.closures
 	/// one-argument getters.
 	/// </summary>
 	[System.Serializable]
-	public class _cArray_init_cObject: PappClosure
+	public partial class _cArray_init_cObject: PappClosure
 	{
 		
 		public int set;
@@ -1186,7 +1186,7 @@ namespace Reflection.closures
 	/// System.Array and the index is forwarded unchanged.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_110: PappClosure
+	public partial class _fun_110: PappClosure
 	{
 		
 		public  _fun_110(): base( 1 )
@@ -1207,7 +1207,7 @@ namespace Reflection.closures
 	/// that order.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_111: PappClosure
+	public partial class _fun_111: PappClosure
 	{
 		
 		public  _fun_111(): base( 2 )
@@ -1256,7 +1256,7 @@ namespace Reflection.closures
 	}
 	
 	[System.Serializable]
-	public class __new_cArray_cAppDomain: Closure
+	public partial class __new_cArray_cAppDomain: Closure
 	{
 		
 		public int _get_cts_cAppDomain;
@@ -1272,7 +1272,7 @@ namespace Reflection.closures
 	/// self is set to this in the constructor, so it always refers to the same instance.
 	/// </summary>
 	[System.Serializable]
-	public class _cArray_init_cAppDomain: PappClosure
+	public partial class _cArray_init_cAppDomain: PappClosure
 	{
 		
 		public int set;
@@ -1291,7 +1291,7 @@ namespace Reflection.closures
 	/// Element getter; a non-array first argument fails at the System.Array cast.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_114: PappClosure
+	public partial class _fun_114: PappClosure
 	{
 		
 		public  _fun_114(): base( 1 )
@@ -1311,7 +1311,7 @@ namespace Reflection.closures
 	/// Element setter with arity 2; the arguments are array, index and value, in that order.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_115: PappClosure
+	public partial class _fun_115: PappClosure
 	{
 		
 		public  _fun_115(): base( 2 )
@@ -1354,7 +1354,7 @@ namespace Reflection.closures
 	}
 	
 	[System.Serializable]
-	public class __new_cArray_cType: Closure
+	public partial class __new_cArray_cType: Closure
 	{
 		
 		public int _get_cts_cType;
@@ -1370,7 +1370,7 @@ namespace Reflection.closures
 	/// The constructor stores the captured integer in set and then points self at this instance.
 	/// </summary>
 	[System.Serializable]
-	public class _cArray_init_cType: PappClosure
+	public partial class _cArray_init_cType: PappClosure
 	{
 		
 		public int set;
@@ -1389,7 +1389,7 @@ namespace Reflection.closures
 	/// Element getter; the index goes to the runtime helper unchanged.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_118: PappClosure
+	public partial class _fun_118: PappClosure
 	{
 		
 		public  _fun_118(): base( 1 )
@@ -1409,7 +1409,7 @@ namespace Reflection.closures
 	/// Element setter; the result of the helper call is returned as is.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_119: PappClosure
+	public partial class _fun_119: PappClosure
 	{
 		
 		public  _fun_119(): base( 2 )
@@ -1452,7 +1452,7 @@ namespace Reflection.closures
 	}
 	
 	[System.Serializable]
-	public class __new_cArray_cVersion: Closure
+	public partial class __new_cArray_cVersion: Closure
 	{
 		
 		public int _get_cts_cVersion;
@@ -1468,7 +1468,7 @@ namespace Reflection.closures
 	/// self is always this instance once the constructor finishes.
 	/// </summary>
 	[System.Serializable]
-	public class _cArray_init_cVersion: PappClosure
+	public partial class _cArray_init_cVersion: PappClosure
 	{
 		
 		public int set;
@@ -1487,7 +1487,7 @@ namespace Reflection.closures
 	/// Element getter with arity 1 for the index after the array argument.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_122: PappClosure
+	public partial class _fun_122: PappClosure
 	{
 		
 		public  _fun_122(): base( 1 )
@@ -1507,7 +1507,7 @@ namespace Reflection.closures
 	/// Element setter with arity 2 for the index and the stored value.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_123: PappClosure
+	public partial class _fun_123: PappClosure
 	{
 		
 		public  _fun_123(): base( 2 )
@@ -1550,7 +1550,7 @@ namespace Reflection.closures
 	}
 	
 	[System.Serializable]
-	public class __new_cArray_cThread: Closure
+	public partial class __new_cArray_cThread: Closure
 	{
 		
 		public int _get_cts_cThread;
@@ -1566,7 +1566,7 @@ namespace Reflection.closures
 	/// The captured integer is stored in set, and self is then pointed at this instance.
 	/// </summary>
 	[System.Serializable]
-	public class _cArray_init_cThread: PappClosure
+	public partial class _cArray_init_cThread: PappClosure
 	{
 		
 		public int set;
@@ -1585,7 +1585,7 @@ namespace Reflection.closures
 	/// Element getter; the first argument must be a System.Array or the cast throws.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_126: PappClosure
+	public partial class _fun_126: PappClosure
 	{
 		
 		public  _fun_126(): base( 1 )
@@ -1605,7 +1605,7 @@ namespace Reflection.closures
 	/// Element setter; the array, index and value are passed in that order.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_127: PappClosure
+	public partial class _fun_127: PappClosure
 	{
 		
 		public  _fun_127(): base( 2 )
@@ -1648,7 +1648,7 @@ namespace Reflection.closures
 	}
 	
 	[System.Serializable]
-	public class __new_cArray_cFileStream: Closure
+	public partial class __new_cArray_cFileStream: Closure
 	{
 		
 		public int _get_cts_cFileStream;
@@ -1664,7 +1664,7 @@ namespace Reflection.closures
 	/// self is set to this in the constructor, after set.
 	/// </summary>
 	[System.Serializable]
-	public class _cArray_init_cFileStream: PappClosure
+	public partial class _cArray_init_cFileStream: PappClosure
 	{
 		
 		public int set;
@@ -1683,7 +1683,7 @@ namespace Reflection.closures
 	/// Element getter forwarding the index unchanged.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_130: PappClosure
+	public partial class _fun_130: PappClosure
 	{
 		
 		public  _fun_130(): base( 1 )
@@ -1703,7 +1703,7 @@ namespace Reflection.closures
 	/// Element setter with arity 2.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_131: PappClosure
+	public partial class _fun_131: PappClosure
 	{
 		
 		public  _fun_131(): base( 2 )
@@ -1746,7 +1746,7 @@ namespace Reflection.closures
 	}
 	
 	[System.Serializable]
-	public class __new_cArray_cFile: Closure
+	public partial class __new_cArray_cFile: Closure
 	{
 		
 		public int _get_cts_cFile;
@@ -1762,7 +1762,7 @@ namespace Reflection.closures
 	/// The constructor stores set and then assigns self to this instance.
 	/// </summary>
 	[System.Serializable]
-	public class _cArray_init_cFile: PappClosure
+	public partial class _cArray_init_cFile: PappClosure
 	{
 		
 		public int set;
@@ -1781,7 +1781,7 @@ namespace Reflection.closures
 	/// Element getter; a non-array first argument fails at the cast.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_134: PappClosure
+	public partial class _fun_134: PappClosure
 	{
 		
 		public  _fun_134(): base( 1 )
@@ -1801,7 +1801,7 @@ namespace Reflection.closures
 	/// Element setter; the helper's result is returned unchanged.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_135: PappClosure
+	public partial class _fun_135: PappClosure
 	{
 		
 		public  _fun_135(): base( 2 )
@@ -1844,7 +1844,7 @@ namespace Reflection.closures
 	}
 	
 	[System.Serializable]
-	public class __new_cArray_cAssembly: Closure
+	public partial class __new_cArray_cAssembly: Closure
 	{
 		
 		public int _get_cts_cAssembly;
@@ -1860,7 +1860,7 @@ namespace Reflection.closures
 	/// self always refers to this instance after construction.
 	/// </summary>
 	[System.Serializable]
-	public class _cArray_init_cAssembly: PappClosure
+	public partial class _cArray_init_cAssembly: PappClosure
 	{
 		
 		public int set;
@@ -1879,7 +1879,7 @@ namespace Reflection.closures
 	/// Element getter with arity 1.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_138: PappClosure
+	public partial class _fun_138: PappClosure
 	{
 		
 		public  _fun_138(): base( 1 )
@@ -1899,7 +1899,7 @@ namespace Reflection.closures
 	/// Element setter with arity 2.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_139: PappClosure
+	public partial class _fun_139: PappClosure
 	{
 		
 		public  _fun_139(): base( 2 )
@@ -1942,7 +1942,7 @@ namespace Reflection.closures
 	}
 	
 	[System.Serializable]
-	public class __new_cArray_cAssemblyName: Closure
+	public partial class __new_cArray_cAssemblyName: Closure
 	{
 		
 		public int _get_cts_cAssemblyName;
@@ -1959,7 +1959,7 @@ namespace Reflection.closures
 	/// afterwards.
 	/// </summary>
 	[System.Serializable]
-	public class _cArray_init_cAssemblyName: PappClosure
+	public partial class _cArray_init_cAssemblyName: PappClosure
 	{
 		
 		public int set;
@@ -1979,7 +1979,7 @@ namespace Reflection.closures
 	/// unchanged.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_142: PappClosure
+	public partial class _fun_142: PappClosure
 	{
 		
 		public  _fun_142(): base( 1 )
@@ -1999,7 +1999,7 @@ namespace Reflection.closures
 	/// Element setter; the array, index and value are forwarded in that order.
 	/// </summary>
 	[System.Serializable]
-	public class _fun_143: PappClosure
+	public partial class _fun_143: PappClosure
 	{
 		
 		public  _fun_143(): base( 2 )

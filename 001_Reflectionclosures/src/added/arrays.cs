@@ -1,0 +1,1254 @@
+// Arrays of wrappers: new (from a wrapper array), init, element get/set, element wrap/unwrap closures.
+using System;
+using CamIL;
+
+namespace Reflection.closures {
+  // cObject
+  public partial class _fun_106 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_106(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_107 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_107(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_108 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_109 {
+    public static object exec(object[] w, _fun_109 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_109_field);
+    }
+  }
+  public partial class __new_cArray_cObject {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(object), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cObject), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cObject {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cObject(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cObject env) {
+      System.Array r = System.Array.CreateInstance(typeof(object), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cAppDomain
+  public partial class _fun_110 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_110(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_111 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_111(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_112 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_113 {
+    public static object exec(object[] w, _fun_113 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_113_field);
+    }
+  }
+  public partial class __new_cArray_cAppDomain {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.AppDomain), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cAppDomain), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cAppDomain {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cAppDomain(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cAppDomain env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.AppDomain), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cType
+  public partial class _fun_114 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_114(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_115 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_115(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_116 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_117 {
+    public static object exec(object[] w, _fun_117 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_117_field);
+    }
+  }
+  public partial class __new_cArray_cType {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Type), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cType), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cType {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cType(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cType env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Type), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cVersion
+  public partial class _fun_118 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_118(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_119 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_119(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_120 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_121 {
+    public static object exec(object[] w, _fun_121 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_121_field);
+    }
+  }
+  public partial class __new_cArray_cVersion {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Version), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cVersion), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cVersion {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cVersion(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cVersion env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Version), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cThread
+  public partial class _fun_122 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_122(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_123 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_123(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_124 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_125 {
+    public static object exec(object[] w, _fun_125 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_125_field);
+    }
+  }
+  public partial class __new_cArray_cThread {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Threading.Thread), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cThread), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cThread {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cThread(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cThread env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Threading.Thread), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cFileStream
+  public partial class _fun_126 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_126(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_127 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_127(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_128 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_129 {
+    public static object exec(object[] w, _fun_129 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_129_field);
+    }
+  }
+  public partial class __new_cArray_cFileStream {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.IO.FileStream), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cFileStream), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cFileStream {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cFileStream(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cFileStream env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.IO.FileStream), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cFile
+  public partial class _fun_130 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_130(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_131 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_131(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_132 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_133 {
+    public static object exec(object[] w, _fun_133 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_133_field);
+    }
+  }
+  public partial class __new_cArray_cFile {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(object), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cFile), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cFile {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cFile(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cFile env) {
+      System.Array r = System.Array.CreateInstance(typeof(object), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cAssembly
+  public partial class _fun_134 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_134(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_135 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_135(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_136 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_137 {
+    public static object exec(object[] w, _fun_137 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_137_field);
+    }
+  }
+  public partial class __new_cArray_cAssembly {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Assembly), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cAssembly), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cAssembly {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cAssembly(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cAssembly env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Assembly), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cAssemblyName
+  public partial class _fun_138 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_138(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_139 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_139(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_140 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_141 {
+    public static object exec(object[] w, _fun_141 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_141_field);
+    }
+  }
+  public partial class __new_cArray_cAssemblyName {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.AssemblyName), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cAssemblyName), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cAssemblyName {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cAssemblyName(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cAssemblyName env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.AssemblyName), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cMethodInfo
+  public partial class _fun_142 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_142(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_143 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_143(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_144 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_145 {
+    public static object exec(object[] w, _fun_145 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_145_field);
+    }
+  }
+  public partial class __new_cArray_cMethodInfo {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.MethodInfo), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cMethodInfo), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cMethodInfo {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cMethodInfo(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cMethodInfo env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.MethodInfo), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cConstructorInfo
+  public partial class _fun_146 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_146(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_147 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_147(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_148 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_149 {
+    public static object exec(object[] w, _fun_149 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_149_field);
+    }
+  }
+  public partial class __new_cArray_cConstructorInfo {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.ConstructorInfo), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cConstructorInfo), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cConstructorInfo {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cConstructorInfo(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cConstructorInfo env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.ConstructorInfo), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cFieldInfo
+  public partial class _fun_150 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_150(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_151 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_151(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_152 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_153 {
+    public static object exec(object[] w, _fun_153 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_153_field);
+    }
+  }
+  public partial class __new_cArray_cFieldInfo {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.FieldInfo), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cFieldInfo), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cFieldInfo {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cFieldInfo(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cFieldInfo env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.FieldInfo), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cStrongNameKeyPair
+  public partial class _fun_154 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_154(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_155 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_155(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_156 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_157 {
+    public static object exec(object[] w, _fun_157 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_157_field);
+    }
+  }
+  public partial class __new_cArray_cStrongNameKeyPair {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.StrongNameKeyPair), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cStrongNameKeyPair), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cStrongNameKeyPair {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cStrongNameKeyPair(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cStrongNameKeyPair env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.StrongNameKeyPair), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cBinder
+  public partial class _fun_158 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_158(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_159 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_159(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_160 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_161 {
+    public static object exec(object[] w, _fun_161 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_161_field);
+    }
+  }
+  public partial class __new_cArray_cBinder {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Binder), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cBinder), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cBinder {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cBinder(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cBinder env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Binder), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cAssemblyBuilder
+  public partial class _fun_162 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_162(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_163 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_163(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_164 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_165 {
+    public static object exec(object[] w, _fun_165 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_165_field);
+    }
+  }
+  public partial class __new_cArray_cAssemblyBuilder {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.AssemblyBuilder), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cAssemblyBuilder), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cAssemblyBuilder {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cAssemblyBuilder(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cAssemblyBuilder env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.AssemblyBuilder), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cModuleBuilder
+  public partial class _fun_166 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_166(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_167 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_167(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_168 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_169 {
+    public static object exec(object[] w, _fun_169 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_169_field);
+    }
+  }
+  public partial class __new_cArray_cModuleBuilder {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.ModuleBuilder), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cModuleBuilder), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cModuleBuilder {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cModuleBuilder(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cModuleBuilder env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.ModuleBuilder), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cTypeBuilder
+  public partial class _fun_170 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_170(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_171 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_171(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_172 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_173 {
+    public static object exec(object[] w, _fun_173 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_173_field);
+    }
+  }
+  public partial class __new_cArray_cTypeBuilder {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.TypeBuilder), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cTypeBuilder), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cTypeBuilder {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cTypeBuilder(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cTypeBuilder env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.TypeBuilder), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cConstructorBuilder
+  public partial class _fun_174 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_174(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_175 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_175(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_176 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_177 {
+    public static object exec(object[] w, _fun_177 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_177_field);
+    }
+  }
+  public partial class __new_cArray_cConstructorBuilder {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.ConstructorBuilder), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cConstructorBuilder), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cConstructorBuilder {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cConstructorBuilder(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cConstructorBuilder env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.ConstructorBuilder), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cMethodBuilder
+  public partial class _fun_178 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_178(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_179 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_179(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_180 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_181 {
+    public static object exec(object[] w, _fun_181 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_181_field);
+    }
+  }
+  public partial class __new_cArray_cMethodBuilder {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.MethodBuilder), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cMethodBuilder), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cMethodBuilder {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cMethodBuilder(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cMethodBuilder env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.MethodBuilder), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cFieldBuilder
+  public partial class _fun_182 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_182(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_183 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_183(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_184 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_185 {
+    public static object exec(object[] w, _fun_185 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_185_field);
+    }
+  }
+  public partial class __new_cArray_cFieldBuilder {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.FieldBuilder), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cFieldBuilder), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cFieldBuilder {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cFieldBuilder(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cFieldBuilder env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.FieldBuilder), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cLocalBuilder
+  public partial class _fun_186 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_186(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_187 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_187(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_188 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_189 {
+    public static object exec(object[] w, _fun_189 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_189_field);
+    }
+  }
+  public partial class __new_cArray_cLocalBuilder {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.LocalBuilder), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cLocalBuilder), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cLocalBuilder {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cLocalBuilder(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cLocalBuilder env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.LocalBuilder), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cCustomAttributeBuilder
+  public partial class _fun_190 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_190(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_191 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_191(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_192 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_193 {
+    public static object exec(object[] w, _fun_193 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_193_field);
+    }
+  }
+  public partial class __new_cArray_cCustomAttributeBuilder {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.CustomAttributeBuilder), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cCustomAttributeBuilder), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cCustomAttributeBuilder {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cCustomAttributeBuilder(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cCustomAttributeBuilder env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.CustomAttributeBuilder), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cILGenerator
+  public partial class _fun_194 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_194(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_195 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_195(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_196 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_197 {
+    public static object exec(object[] w, _fun_197 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_197_field);
+    }
+  }
+  public partial class __new_cArray_cILGenerator {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.ILGenerator), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cILGenerator), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cILGenerator {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cILGenerator(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cILGenerator env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.ILGenerator), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cOpCode
+  public partial class _fun_198 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_198(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_199 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_199(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_200 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_201 {
+    public static object exec(object[] w, _fun_201 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_201_field);
+    }
+  }
+  public partial class __new_cArray_cOpCode {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.OpCode), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cOpCode), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cOpCode {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cOpCode(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cOpCode env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.OpCode), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cOpCodes
+  public partial class _fun_202 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_202(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_203 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_203(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_204 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_205 {
+    public static object exec(object[] w, _fun_205 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_205_field);
+    }
+  }
+  public partial class __new_cArray_cOpCodes {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(object), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cOpCodes), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cOpCodes {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cOpCodes(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cOpCodes env) {
+      System.Array r = System.Array.CreateInstance(typeof(object), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+  // cLabel
+  public partial class _fun_206 {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_206(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) A_0);
+    }
+  }
+  public partial class _fun_207 {
+    public override object apply(object A_0) {
+      if (nargs != 2) {
+        return CamIL.PappClosure.gen_apply(this, new _fun_207(), A_0);
+      }
+      return exec(((Object[]) args)[0], (int) ((Object[]) args)[1], A_0);
+    }
+  }
+  public partial class _fun_208 {
+    public static object exec(object x) {
+      return x;
+    }
+  }
+  public partial class _fun_209 {
+    public static object exec(object[] w, _fun_209 env) {
+      return CamlinternalOO.closures._send.exec(w, env._fun_209_field);
+    }
+  }
+  public partial class __new_cArray_cLabel {
+    public override object apply(object A_0) {
+      object[] a = (object[]) A_0;
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.Label), a.Length);
+      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cLabel), i);
+      return r;
+    }
+  }
+  public partial class _cArray_init_cLabel {
+    public override object apply(object A_0) {
+      if (nargs != 1) {
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cLabel(set){self = self}, A_0);
+      }
+      return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
+    }
+    public static object exec(int n, Closure f, _cArray_init_cLabel env) {
+      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.Label), n);
+      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
+      return r;
+    }
+  }
+}
