@@ -24,7 +24,7 @@ namespace Reflection {
       typeof(MethodAttributes), typeof(FieldAttributes), typeof(BindingFlags), typeof(CallingConventions),
       typeof(AssemblyBuilderAccess) };
 
-    /// <summary>The OpCodes fields bound by the getter/setter pairs at slots 300 to 401, in order.</summary>
+    /// <summary>The OpCodes fields bound by the getter/setter pairs at slots 120.. and 180.., in order.</summary>
     public static readonly string[] opcodes = {
       "Nop", "Ret", "Ldstr", "Call", "Callvirt", "Newobj", "Pop", "Dup", "Ldarg_0", "Ldarg_1", "Ldarg_2",
       "Ldarg_3", "Ldarg", "Starg", "Ldloc_0", "Ldloc_1", "Ldloc", "Stloc_0", "Stloc_1", "Stloc", "Ldnull",
@@ -104,7 +104,7 @@ namespace Reflection {
       global[52] = new _fun_220(typeof(File), typeof(File).GetMethod("OpenRead", new[] { typeof(string) }));
       global[53] = new _fun_221(typeof(Assembly), typeof(Assembly).GetMethod("Load", new[] { typeof(string) }));
 
-      // The downcasts (slots 60..91) and instance tests (slots 100..131), in the order of the classes.
+      // The downcasts (slots 60..85) and instance tests (slots 90..115), in the order of the classes 10..35.
       Closure[] casts = {
         new _cObject_of_top(get_ctsobj), new _cAppDomain_of_top(get_ctsobj), new _cType_of_top(get_ctsobj),
         new _cVersion_of_top(get_ctsobj), new _cThread_of_top(get_ctsobj), new _cFileStream_of_top(get_ctsobj),
@@ -128,9 +128,9 @@ namespace Reflection {
         new _fun_98(t[18], get_ctsobj), new _fun_99(t[19], get_ctsobj), new _fun_100(t[20], get_ctsobj),
         new _fun_101(t[21], get_ctsobj), new _fun_102(t[22], get_ctsobj), new _fun_103(t[23], get_ctsobj),
         new _fun_104(t[24], get_ctsobj), new _fun_105(t[25], get_ctsobj) };
-      Array.Copy(tests, 0, global, 100, tests.Length);
+      Array.Copy(tests, 0, global, 90, tests.Length);
 
-      // Arrays (slots 140..295): per class, in the same order, new, init, get, set, of_cts, to_cts.
+      // Arrays (slots 260..415): per class, in the same order, new, init, get, set, of_cts, to_cts.
       Closure[] arrays = {
         new __new_cArray_cObject(L("_get_cts_cObject")), new _cArray_init_cObject(L("_get_cts_cObject")), new _fun_106(), new _fun_107(), new _fun_108(), new _fun_109(L("_get_cts_cObject")),
         new __new_cArray_cAppDomain(L("_get_cts_cAppDomain")), new _cArray_init_cAppDomain(L("_get_cts_cAppDomain")), new _fun_110(), new _fun_111(), new _fun_112(), new _fun_113(L("_get_cts_cAppDomain")),
@@ -142,21 +142,62 @@ namespace Reflection {
         new __new_cArray_cAssembly(L("_get_cts_cAssembly")), new _cArray_init_cAssembly(L("_get_cts_cAssembly")), new _fun_134(), new _fun_135(), new _fun_136(), new _fun_137(L("_get_cts_cAssembly")),
         new __new_cArray_cAssemblyName(L("_get_cts_cAssemblyName")), new _cArray_init_cAssemblyName(L("_get_cts_cAssemblyName")), new _fun_138(), new _fun_139(), new _fun_140(), new _fun_141(L("_get_cts_cAssemblyName")),
         new __new_cArray_cMethodInfo(L("_get_cts_cMethodInfo")), new _cArray_init_cMethodInfo(L("_get_cts_cMethodInfo")), new _fun_142(), new _fun_143(), new _fun_144(), new _fun_145(L("_get_cts_cMethodInfo")),
+        new __new_cArray_cConstructorInfo(L("_get_cts_cConstructorInfo")), new _cArray_init_cConstructorInfo(L("_get_cts_cConstructorInfo")), new _fun_146(), new _fun_147(), new _fun_148(), new _fun_149(L("_get_cts_cConstructorInfo")),
+        new __new_cArray_cFieldInfo(L("_get_cts_cFieldInfo")), new _cArray_init_cFieldInfo(L("_get_cts_cFieldInfo")), new _fun_150(), new _fun_151(), new _fun_152(), new _fun_153(L("_get_cts_cFieldInfo")),
+        new __new_cArray_cStrongNameKeyPair(L("_get_cts_cStrongNameKeyPair")), new _cArray_init_cStrongNameKeyPair(L("_get_cts_cStrongNameKeyPair")), new _fun_154(), new _fun_155(), new _fun_156(), new _fun_157(L("_get_cts_cStrongNameKeyPair")),
+        new __new_cArray_cBinder(L("_get_cts_cBinder")), new _cArray_init_cBinder(L("_get_cts_cBinder")), new _fun_158(), new _fun_159(), new _fun_160(), new _fun_161(L("_get_cts_cBinder")),
+        new __new_cArray_cAssemblyBuilder(L("_get_cts_cAssemblyBuilder")), new _cArray_init_cAssemblyBuilder(L("_get_cts_cAssemblyBuilder")), new _fun_162(), new _fun_163(), new _fun_164(), new _fun_165(L("_get_cts_cAssemblyBuilder")),
+        new __new_cArray_cModuleBuilder(L("_get_cts_cModuleBuilder")), new _cArray_init_cModuleBuilder(L("_get_cts_cModuleBuilder")), new _fun_166(), new _fun_167(), new _fun_168(), new _fun_169(L("_get_cts_cModuleBuilder")),
+        new __new_cArray_cTypeBuilder(L("_get_cts_cTypeBuilder")), new _cArray_init_cTypeBuilder(L("_get_cts_cTypeBuilder")), new _fun_170(), new _fun_171(), new _fun_172(), new _fun_173(L("_get_cts_cTypeBuilder")),
+        new __new_cArray_cConstructorBuilder(L("_get_cts_cConstructorBuilder")), new _cArray_init_cConstructorBuilder(L("_get_cts_cConstructorBuilder")), new _fun_174(), new _fun_175(), new _fun_176(), new _fun_177(L("_get_cts_cConstructorBuilder")),
+        new __new_cArray_cMethodBuilder(L("_get_cts_cMethodBuilder")), new _cArray_init_cMethodBuilder(L("_get_cts_cMethodBuilder")), new _fun_178(), new _fun_179(), new _fun_180(), new _fun_181(L("_get_cts_cMethodBuilder")),
+        new __new_cArray_cFieldBuilder(L("_get_cts_cFieldBuilder")), new _cArray_init_cFieldBuilder(L("_get_cts_cFieldBuilder")), new _fun_182(), new _fun_183(), new _fun_184(), new _fun_185(L("_get_cts_cFieldBuilder")),
+        new __new_cArray_cLocalBuilder(L("_get_cts_cLocalBuilder")), new _cArray_init_cLocalBuilder(L("_get_cts_cLocalBuilder")), new _fun_186(), new _fun_187(), new _fun_188(), new _fun_189(L("_get_cts_cLocalBuilder")),
+        new __new_cArray_cCustomAttributeBuilder(L("_get_cts_cCustomAttributeBuilder")), new _cArray_init_cCustomAttributeBuilder(L("_get_cts_cCustomAttributeBuilder")), new _fun_190(), new _fun_191(), new _fun_192(), new _fun_193(L("_get_cts_cCustomAttributeBuilder")),
+        new __new_cArray_cILGenerator(L("_get_cts_cILGenerator")), new _cArray_init_cILGenerator(L("_get_cts_cILGenerator")), new _fun_194(), new _fun_195(), new _fun_196(), new _fun_197(L("_get_cts_cILGenerator")),
+        new __new_cArray_cOpCode(L("_get_cts_cOpCode")), new _cArray_init_cOpCode(L("_get_cts_cOpCode")), new _fun_198(), new _fun_199(), new _fun_200(), new _fun_201(L("_get_cts_cOpCode")),
+        new __new_cArray_cOpCodes(L("_get_cts_cOpCodes")), new _cArray_init_cOpCodes(L("_get_cts_cOpCodes")), new _fun_202(), new _fun_203(), new _fun_204(), new _fun_205(L("_get_cts_cOpCodes")),
+        new __new_cArray_cLabel(L("_get_cts_cLabel")), new _cArray_init_cLabel(L("_get_cts_cLabel")), new _fun_206(), new _fun_207(), new _fun_208(), new _fun_209(L("_get_cts_cLabel")),
       };
-      Array.Copy(arrays, 0, global, 140, arrays.Length);
+      Array.Copy(arrays, 0, global, 260, arrays.Length);
 
-      // The OpCodes getters (slots 300..350) and setters (slots 351..401), one pair per name in opcodes.
+      // The OpCodes getters (slots 120..170) and setters (slots 180..230), one pair per name in opcodes.
       int op = L("_get_cts_cOpCode");
       Type oc = typeof(OpCodes);
       Func<int, FieldInfo> f = i => oc.GetField(opcodes[i]);
       Closure[] getters = {
-        new _fun_222(oc, f(0)), new _fun_224(oc, f(1)), new _fun_226(oc, f(2)), new _fun_228(oc, f(3)),
+        new _fun_222(oc, f(0)), new _fun_224(oc, f(1)), new _fun_226(oc, f(2)), new _fun_228(oc, f(3)), new
+        _fun_230(oc, f(4)), new _fun_232(oc, f(5)), new _fun_234(oc, f(6)), new _fun_236(oc, f(7)), new _fun_238(oc,
+        f(8)), new _fun_240(oc, f(9)), new _fun_242(oc, f(10)), new _fun_244(oc, f(11)), new _fun_246(oc, f(12)),
+        new _fun_248(oc, f(13)), new _fun_250(oc, f(14)), new _fun_252(oc, f(15)), new _fun_254(oc, f(16)), new
+        _fun_256(oc, f(17)), new _fun_258(oc, f(18)), new _fun_260(oc, f(19)), new _fun_262(oc, f(20)), new
+        _fun_264(oc, f(21)), new _fun_266(oc, f(22)), new _fun_268(oc, f(23)), new _fun_270(oc, f(24)), new
+        _fun_272(oc, f(25)), new _fun_274(oc, f(26)), new _fun_276(oc, f(27)), new _fun_278(oc, f(28)), new
+        _fun_280(oc, f(29)), new _fun_282(oc, f(30)), new _fun_284(oc, f(31)), new _fun_286(oc, f(32)), new
+        _fun_288(oc, f(33)), new _fun_290(oc, f(34)), new _fun_292(oc, f(35)), new _fun_294(oc, f(36)), new
+        _fun_296(oc, f(37)), new _fun_298(oc, f(38)), new _fun_300(oc, f(39)), new _fun_392(oc, f(40)), new
+        _fun_394(oc, f(41)), new _fun_396(oc, f(42)), new _fun_398(oc, f(43)), new _fun_400(oc, f(44)), new
+        _fun_402(oc, f(45)), new _fun_404(oc, f(46)), new _fun_406(oc, f(47)), new _fun_408(oc, f(48)), new
+        _fun_410(oc, f(49)), new _fun_412(oc, f(50))
       };
       Closure[] setters = {
-        new _fun_223(oc, f(0), op), new _fun_225(oc, f(1), op), new _fun_227(oc, f(2), op), new _fun_229(oc, f(3), op),
+        new _fun_223(oc, f(0), op), new _fun_225(oc, f(1), op), new _fun_227(oc, f(2), op), new _fun_229(oc, f(3),
+        op), new _fun_231(oc, f(4), op), new _fun_233(oc, f(5), op), new _fun_235(oc, f(6), op), new _fun_237(oc,
+        f(7), op), new _fun_239(oc, f(8), op), new _fun_241(oc, f(9), op), new _fun_243(oc, f(10), op), new
+        _fun_245(oc, f(11), op), new _fun_247(oc, f(12), op), new _fun_249(oc, f(13), op), new _fun_251(oc, f(14),
+        op), new _fun_253(oc, f(15), op), new _fun_255(oc, f(16), op), new _fun_257(oc, f(17), op), new _fun_259(oc,
+        f(18), op), new _fun_261(oc, f(19), op), new _fun_263(oc, f(20), op), new _fun_265(oc, f(21), op), new
+        _fun_267(oc, f(22), op), new _fun_269(oc, f(23), op), new _fun_271(oc, f(24), op), new _fun_273(oc, f(25),
+        op), new _fun_275(oc, f(26), op), new _fun_277(oc, f(27), op), new _fun_279(oc, f(28), op), new _fun_281(oc,
+        f(29), op), new _fun_283(oc, f(30), op), new _fun_285(oc, f(31), op), new _fun_287(oc, f(32), op), new
+        _fun_289(oc, f(33), op), new _fun_291(oc, f(34), op), new _fun_293(oc, f(35), op), new _fun_295(oc, f(36),
+        op), new _fun_297(oc, f(37), op), new _fun_299(oc, f(38), op), new _fun_391(oc, f(39), op), new _fun_393(oc,
+        f(40), op), new _fun_395(oc, f(41), op), new _fun_397(oc, f(42), op), new _fun_399(oc, f(43), op), new
+        _fun_401(oc, f(44), op), new _fun_403(oc, f(45), op), new _fun_405(oc, f(46), op), new _fun_407(oc, f(47),
+        op), new _fun_409(oc, f(48), op), new _fun_411(oc, f(49), op), new _fun_413(oc, f(50), op)
       };
-      Array.Copy(getters, 0, global, 300, getters.Length);
-      Array.Copy(setters, 0, global, 351, setters.Length);
+      Array.Copy(getters, 0, global, 120, getters.Length);
+      Array.Copy(setters, 0, global, 180, setters.Length);
     }
 
     static object _capsule_constructor(int slot) { return ((object[])global[slot])[0]; }
