@@ -96,7 +96,6 @@ namespace Reflection {
       make(43, new _class_init_32());
       make(44, new _class_init_33());
       make(45, new _class_init_34());
-      for (int i = 0; i < 4; i++) global[46 + i] = _capsule_constructor(42 + i);
 
       // The static functions: Type.GetType(string), AppDomain.CurrentDomain, File.OpenRead(string), Assembly.Load(string).
       global[50] = new _fun_218(typeof(Type), typeof(Type).GetMethod("GetType", new[] { typeof(string) }));
@@ -199,7 +198,5 @@ namespace Reflection {
       Array.Copy(getters, 0, global, 120, getters.Length);
       Array.Copy(setters, 0, global, 180, setters.Length);
     }
-
-    static object _capsule_constructor(int slot) { return ((object[])global[slot])[0]; }
   }
 }
