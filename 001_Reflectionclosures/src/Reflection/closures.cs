@@ -231,7 +231,7 @@ namespace Reflection {
   /// receiving object plus one argument.
   /// </summary>
   [Serializable]
-  public class _method_define_transient_dynamic_module : PappClosure {
+  public partial class _method_define_transient_dynamic_module : PappClosure {
    public object[] _method_define_transient_dynamic_module_field;
    public int __mid_define_transient_dynamic_module;
    public int cts_ref;
