@@ -6,7 +6,7 @@ namespace Reflection.closures {
   /// Closure for emit_byte; it stores an opcode slot index and waits for two arguments.
   /// </summary>
   [Serializable]
-  public class _method_emit_byte : CamIL.PappClosure {
+  public partial class _method_emit_byte : CamIL.PappClosure {
     public int __mid_emit_byte;
     public int cts_ref;
     public int _method_emit_byte_field;

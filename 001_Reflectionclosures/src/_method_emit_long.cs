@@ -6,7 +6,7 @@ namespace Reflection.closures {
   /// Closure for emit_long; it stores an opcode slot index and waits for two arguments.
   /// </summary>
   [Serializable]
-  public class _method_emit_long : CamIL.PappClosure {
+  public partial class _method_emit_long : CamIL.PappClosure {
     public int __mid_emit_long;
     public int cts_ref;
     public int _method_emit_long_field;

@@ -6,7 +6,7 @@ namespace Reflection.closures {
   /// Closure for emit_short; it stores an opcode slot index and waits for two arguments.
   /// </summary>
   [Serializable]
-  public class _method_emit_short : CamIL.PappClosure {
+  public partial class _method_emit_short : CamIL.PappClosure {
     public int __mid_emit_short;
     public int cts_ref;
     public int _method_emit_short_field;

@@ -242,7 +242,7 @@ public class _method__get_cts_cLabel : CamIL.Closure {
 namespace Reflection.closures {
 
 [System.Serializable]
-public class _method_set_value__ : CamIL.PappClosure {
+public partial class _method_set_value__ : CamIL.PappClosure {
   public int __fid_value__;
   public int cts_ref;
   public _method_set_value__ self;
@@ -411,7 +411,7 @@ public partial class _class_init_25 : CamIL.Closure {
 namespace Reflection.closures {
 
 [System.Serializable]
-public class _method_set_value___0 : CamIL.PappClosure {
+public partial class _method_set_value___0 : CamIL.PappClosure {
   public int __fid_value__;
   public int cts_ref;
   public _method_set_value___0 self;
@@ -564,7 +564,7 @@ public partial class _class_init_26 : CamIL.Closure {
 namespace Reflection.closures {
 
 [System.Serializable]
-public class _method_set_value___1 : CamIL.PappClosure {
+public partial class _method_set_value___1 : CamIL.PappClosure {
   public int __fid_value__;
   public int cts_ref;
   public _method_set_value___1 self;
@@ -710,7 +710,7 @@ public partial class _class_init_27 : CamIL.Closure {
 namespace Reflection.closures {
 
 [System.Serializable]
-public class _method_set_value___2 : CamIL.PappClosure {
+public partial class _method_set_value___2 : CamIL.PappClosure {
   public int __fid_value__;
   public int cts_ref;
   public _method_set_value___2 self;
@@ -859,7 +859,7 @@ public partial class _class_init_28 : CamIL.Closure {
 namespace Reflection.closures {
 
 [System.Serializable]
-public class _method_set_value___3 : CamIL.PappClosure {
+public partial class _method_set_value___3 : CamIL.PappClosure {
   public int __fid_value__;
   public int cts_ref;
   public _method_set_value___3 self;
@@ -1008,7 +1008,7 @@ public partial class _class_init_29 : CamIL.Closure {
 namespace Reflection.closures {
 
 [System.Serializable]
-public class _method_set_value___4 : CamIL.PappClosure {
+public partial class _method_set_value___4 : CamIL.PappClosure {
   public int __fid_value__;
   public int cts_ref;
   public _method_set_value___4 self;

@@ -400,7 +400,7 @@ namespace Reflection {
    public override object apply(object arg) { return exec((CamlinternalOO.table)arg, this); }
   }
   [Serializable]
-  public class _fun_57 : PappClosure {
+  public partial class _fun_57 : PappClosure {
    public object[] _fun_57_field;
    public int _fun_57_field_0;
    public _fun_57 self;
@@ -438,7 +438,7 @@ namespace Reflection {
    }
   }
   [Serializable]
-  public class _fun_58 : PappClosure {
+  public partial class _fun_58 : PappClosure {
    public object[] _fun_58_field;
    public int _fun_58_field_0;
    public _fun_58 self;
@@ -544,7 +544,7 @@ namespace Reflection {
    public override object apply(object arg) { return exec((CamlinternalOO.table)arg, this); }
   }
   [Serializable]
-  public class _fun_60 : PappClosure {
+  public partial class _fun_60 : PappClosure {
    public object[] _fun_60_field;
    public int _fun_60_field_0;
    public _fun_60 self;
@@ -582,7 +582,7 @@ namespace Reflection {
    }
   }
   [Serializable]
-  public class _fun_61 : PappClosure {
+  public partial class _fun_61 : PappClosure {
    public object[] _fun_61_field;
    public int _fun_61_field_0;
    public _fun_61 self;
@@ -593,7 +593,7 @@ namespace Reflection {
    }
   }
   [Serializable]
-  public class _method_define_constructor : PappClosure {
+  public partial class _method_define_constructor : PappClosure {
    public object[] _method_define_constructor_field;
    public object[] _method_define_constructor_field_0;
    public int __mid_define_constructor;
@@ -612,7 +612,7 @@ namespace Reflection {
    }
   }
   [Serializable]
-  public class _fun_62 : PappClosure {
+  public partial class _fun_62 : PappClosure {
    public object[] _fun_62_field;
    public int _fun_62_field_0;
    public _fun_62 self;
@@ -627,7 +627,7 @@ namespace Reflection {
   /// copies the closure rather than changing the shared one.
   /// </summary>
   [Serializable]
-  public class _method_define_method : PappClosure {
+  public partial class _method_define_method : PappClosure {
    public object[] _method_define_method_field;
    public object[] _method_define_method_field_0;
    public int __mid_define_method;
@@ -669,7 +669,7 @@ namespace Reflection {
    }
   }
   [Serializable]
-  public class _fun_63 : PappClosure {
+  public partial class _fun_63 : PappClosure {
    public object[] _fun_63_field;
    public int _fun_63_field_0;
    public _fun_63 self;
