@@ -8,7 +8,7 @@ using CamlinternalOO.closures;
 namespace Reflection.closures {
   public partial class _method_get_type {
     public static object[] exec(object[] a, char[] name, _method_get_type env) {
-      object s = CamIL.Jacare.string_to_cts(new StringBuilder(new string(name)));
+      object s = _conv.str(name);
       object r = CamIL.Jacare.call_object_method(a[env.cts_ref], (MethodInfo)a[env.__mid_get_type], new object[] { new Jacare.Obj_OF_argument(s), 0 });
       return _new_object.exec(env._method_get_type_field, r);
     }
@@ -16,7 +16,7 @@ namespace Reflection.closures {
 
   public partial class _method_get_type_0 {
     public static object[] exec(object[] a, char[] name, _method_get_type_0 env) {
-      object s = CamIL.Jacare.string_to_cts(new StringBuilder(new string(name)));
+      object s = _conv.str(name);
       object r = CamIL.Jacare.call_object_method(a[env.cts_ref], (MethodInfo)a[env.__mid_get_type], new object[] { new Jacare.Obj_OF_argument(s), 0 });
       return _new_object.exec(env._method_get_type_0_field, r);
     }
@@ -52,8 +52,8 @@ namespace Reflection.closures {
 
   public partial class _method_define_dynamic_module {
     public static object[] exec(object[] a, char[] name, char[] fileName, _method_define_dynamic_module env) {
-      object n = CamIL.Jacare.string_to_cts(new StringBuilder(new string(name)));
-      object f = CamIL.Jacare.string_to_cts(new StringBuilder(new string(fileName)));
+      object n = _conv.str(name);
+      object f = _conv.str(fileName);
       object r = CamIL.Jacare.call_object_method(a[env.cts_ref], (MethodInfo)a[env.__mid_define_dynamic_module],
                                                  new object[] { new Jacare.Obj_OF_argument(n), new Jacare.Obj_OF_argument(f), 0 });
       return _new_object.exec(env._method_define_dynamic_module_field, r);
@@ -63,7 +63,7 @@ namespace Reflection.closures {
   /// <summary>define_transient_dynamic_module name emitSymbolInfo: a module kept in memory, not saved.</summary>
   public partial class _method_define_transient_dynamic_module {
     public static object[] exec(object[] a, char[] name, bool emitSymbolInfo, _method_define_transient_dynamic_module env) {
-      object n = CamIL.Jacare.string_to_cts(new StringBuilder(new string(name)));
+      object n = _conv.str(name);
       object r = CamIL.Jacare.call_object_method(a[env.cts_ref], (MethodInfo)a[env.__mid_define_transient_dynamic_module],
                                                  new object[] { new Jacare.Obj_OF_argument(n), new Jacare.Obj_OF_argument(emitSymbolInfo), 0 });
       return _new_object.exec(env._method_define_transient_dynamic_module_field, r);
@@ -77,7 +77,7 @@ namespace Reflection.closures {
   public partial class _method_invoke_member_0 {
     /// <summary>InvokeMember(name, flags, binder, target, args); the result is wrapped as a cObject.</summary>
     public static object[] exec(object[] a, char[] name, Variant flags, object[] binder, object[] target, object[] arguments, _method_invoke_member_0 env) {
-      object n = CamIL.Jacare.string_to_cts(new StringBuilder(new string(name)));
+      object n = _conv.str(name);
       int v = 0;
       for (Variant l = flags; l is Cons_OF_camil_list; l = ((Cons_OF_camil_list)l).x1)
         v |= (int)((Closure)_send.exec(((Cons_OF_camil_list)l).x0, env._method_invoke_member_0_field_1)).apply(0);
@@ -92,31 +92,25 @@ namespace Reflection.closures {
   }
 
   public partial class _method_get_constructor_0 {
-    /// <summary>The Type[] of an array of type wrappers, each unwrapped with the label.</summary>
-    internal static Type[] types(object[] ws, int label) {
-      Type[] ts = new Type[ws.Length];
-      for (int i = 0; i < ts.Length; i++) ts[i] = (Type)_send.exec(ws[i], label);
-      return ts;
-    }
     public static object[] exec(object[] a, object[] types, _method_get_constructor_0 env) {
       object r = CamIL.Jacare.call_object_method(a[env.cts_ref], (MethodInfo)a[env.__mid_get_constructor],
-                                                 new object[] { new Jacare.Obj_OF_argument(_method_get_constructor_0.types(types, env._method_get_constructor_0_field_0)), 0 });
+                                                 new object[] { new Jacare.Obj_OF_argument(_conv.array(typeof(Type), types, env._method_get_constructor_0_field_0)), 0 });
       return _new_object.exec(env._method_get_constructor_0_field, r);
     }
   }
 
   public partial class _method_get_method_0 {
     public static object[] exec(object[] a, char[] name, object[] types, _method_get_method_0 env) {
-      object n = CamIL.Jacare.string_to_cts(new StringBuilder(new string(name)));
+      object n = _conv.str(name);
       object r = CamIL.Jacare.call_object_method(a[env.cts_ref], (MethodInfo)a[env.__mid_get_method], new object[] {
-        new Jacare.Obj_OF_argument(n), new Jacare.Obj_OF_argument(_method_get_constructor_0.types(types, env._method_get_method_0_field_0)), 0 });
+        new Jacare.Obj_OF_argument(n), new Jacare.Obj_OF_argument(_conv.array(typeof(Type), types, env._method_get_method_0_field_0)), 0 });
       return _new_object.exec(env._method_get_method_0_field, r);
     }
   }
 
   public partial class _method_get_field_0 {
     public static object[] exec(object[] a, char[] name, _method_get_field_0 env) {
-      object n = CamIL.Jacare.string_to_cts(new StringBuilder(new string(name)));
+      object n = _conv.str(name);
       object r = CamIL.Jacare.call_object_method(a[env.cts_ref], (MethodInfo)a[env.__mid_get_field], new object[] { new Jacare.Obj_OF_argument(n), 0 });
       return _new_object.exec(env._method_get_field_0_field, r);
     }

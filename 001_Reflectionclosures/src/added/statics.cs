@@ -2,7 +2,6 @@
 // and wraps the result: a Type, the current AppDomain, a FileStream opened for reading, an Assembly.
 using System;
 using System.Reflection;
-using System.Text;
 using CamlinternalOO.closures;
 
 namespace Reflection.closures {
@@ -11,8 +10,7 @@ namespace Reflection.closures {
       return _new_object.exec((object[])Top.global[12], call(env.id, _p0));
     }
     internal static object call(object id, char[] s) {
-      object str = CamIL.Jacare.string_to_cts(new StringBuilder(new string(s)));
-      return CamIL.Jacare.call_object_method(null, (MethodInfo)id, new object[] { new Jacare.Obj_OF_argument(str), 0 });
+      return CamIL.Jacare.call_object_method(null, (MethodInfo)id, new object[] { new Jacare.Obj_OF_argument(_conv.str(s)), 0 });
     }
   }
 
