@@ -4,7 +4,8 @@ using System.Reflection.Emit;
 
 namespace Reflection.closures {
     /// <summary>
-    /// Holds only the integer passed at construction; this class adds no apply or exec of its own.
+    /// Holds only the integer passed at construction; its apply, in the other part of this partial
+    /// class, reads it.
     /// </summary>
     [Serializable]
     public partial class __new_cArray_cConstructorInfo : Closure {

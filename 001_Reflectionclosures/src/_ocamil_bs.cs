@@ -259,8 +259,7 @@ public partial class _method_set_value__ : CamIL.PappClosure {
   }
 
   /// <summary>
-  /// Writes the int into the wrapped enum through its FieldInfo. This class has no apply override,
-  /// so it is only reached through exec or the base closure.
+  /// Writes the int into the wrapped enum through its FieldInfo.
   /// </summary>
   public static object
     exec(object[] obj, int value, _method_set_value__ env) {
