@@ -121,6 +121,8 @@ public class ReflectionTests
     AssemblyName saved = AssemblyName.GetAssemblyName(exe);
     Assert.Equal(new Version(1, 2, 3, 4), saved.Version);
     Assert.Equal(8, saved.GetPublicKeyToken().Length);
+    var attribute = Assembly.ReflectionOnlyLoadFrom(exe).GetCustomAttributesData().Single(d => d.AttributeType.Name == "ObsoleteAttribute");
+    Assert.Equal("old", attribute.ConstructorArguments[0].Value);
   }
 
   static object TransientModule(string name)
