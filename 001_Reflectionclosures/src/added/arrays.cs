@@ -32,10 +32,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cObject {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(object), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cObject), i);
-      return r;
+      return _conv.array(typeof(object), (object[]) A_0, _get_cts_cObject);
     }
   }
   public partial class _cArray_init_cObject {
@@ -46,9 +43,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cObject env) {
-      System.Array r = System.Array.CreateInstance(typeof(object), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(object), n, f, env.set);
     }
   }
   // cAppDomain
@@ -80,10 +75,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cAppDomain {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.AppDomain), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cAppDomain), i);
-      return r;
+      return _conv.array(typeof(System.AppDomain), (object[]) A_0, _get_cts_cAppDomain);
     }
   }
   public partial class _cArray_init_cAppDomain {
@@ -94,9 +86,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cAppDomain env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.AppDomain), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.AppDomain), n, f, env.set);
     }
   }
   // cType
@@ -128,10 +118,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cType {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Type), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cType), i);
-      return r;
+      return _conv.array(typeof(System.Type), (object[]) A_0, _get_cts_cType);
     }
   }
   public partial class _cArray_init_cType {
@@ -142,9 +129,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cType env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Type), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Type), n, f, env.set);
     }
   }
   // cVersion
@@ -176,10 +161,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cVersion {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Version), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cVersion), i);
-      return r;
+      return _conv.array(typeof(System.Version), (object[]) A_0, _get_cts_cVersion);
     }
   }
   public partial class _cArray_init_cVersion {
@@ -190,9 +172,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cVersion env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Version), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Version), n, f, env.set);
     }
   }
   // cThread
@@ -224,10 +204,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cThread {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Threading.Thread), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cThread), i);
-      return r;
+      return _conv.array(typeof(System.Threading.Thread), (object[]) A_0, _get_cts_cThread);
     }
   }
   public partial class _cArray_init_cThread {
@@ -238,9 +215,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cThread env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Threading.Thread), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Threading.Thread), n, f, env.set);
     }
   }
   // cFileStream
@@ -272,10 +247,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cFileStream {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.IO.FileStream), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cFileStream), i);
-      return r;
+      return _conv.array(typeof(System.IO.FileStream), (object[]) A_0, _get_cts_cFileStream);
     }
   }
   public partial class _cArray_init_cFileStream {
@@ -286,9 +258,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cFileStream env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.IO.FileStream), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.IO.FileStream), n, f, env.set);
     }
   }
   // cFile
@@ -320,10 +290,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cFile {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(object), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cFile), i);
-      return r;
+      return _conv.array(typeof(object), (object[]) A_0, _get_cts_cFile);
     }
   }
   public partial class _cArray_init_cFile {
@@ -334,9 +301,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cFile env) {
-      System.Array r = System.Array.CreateInstance(typeof(object), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(object), n, f, env.set);
     }
   }
   // cAssembly
@@ -368,10 +333,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cAssembly {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Assembly), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cAssembly), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Assembly), (object[]) A_0, _get_cts_cAssembly);
     }
   }
   public partial class _cArray_init_cAssembly {
@@ -382,9 +344,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cAssembly env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Assembly), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Assembly), n, f, env.set);
     }
   }
   // cAssemblyName
@@ -416,10 +376,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cAssemblyName {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.AssemblyName), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cAssemblyName), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.AssemblyName), (object[]) A_0, _get_cts_cAssemblyName);
     }
   }
   public partial class _cArray_init_cAssemblyName {
@@ -430,9 +387,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cAssemblyName env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.AssemblyName), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.AssemblyName), n, f, env.set);
     }
   }
   // cMethodInfo
@@ -464,10 +419,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cMethodInfo {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.MethodInfo), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cMethodInfo), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.MethodInfo), (object[]) A_0, _get_cts_cMethodInfo);
     }
   }
   public partial class _cArray_init_cMethodInfo {
@@ -478,9 +430,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cMethodInfo env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.MethodInfo), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.MethodInfo), n, f, env.set);
     }
   }
   // cConstructorInfo
@@ -512,10 +462,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cConstructorInfo {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.ConstructorInfo), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cConstructorInfo), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.ConstructorInfo), (object[]) A_0, _get_cts_cConstructorInfo);
     }
   }
   public partial class _cArray_init_cConstructorInfo {
@@ -526,9 +473,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cConstructorInfo env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.ConstructorInfo), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.ConstructorInfo), n, f, env.set);
     }
   }
   // cFieldInfo
@@ -560,10 +505,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cFieldInfo {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.FieldInfo), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cFieldInfo), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.FieldInfo), (object[]) A_0, _get_cts_cFieldInfo);
     }
   }
   public partial class _cArray_init_cFieldInfo {
@@ -574,9 +516,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cFieldInfo env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.FieldInfo), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.FieldInfo), n, f, env.set);
     }
   }
   // cStrongNameKeyPair
@@ -608,10 +548,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cStrongNameKeyPair {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.StrongNameKeyPair), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cStrongNameKeyPair), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.StrongNameKeyPair), (object[]) A_0, _get_cts_cStrongNameKeyPair);
     }
   }
   public partial class _cArray_init_cStrongNameKeyPair {
@@ -622,9 +559,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cStrongNameKeyPair env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.StrongNameKeyPair), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.StrongNameKeyPair), n, f, env.set);
     }
   }
   // cBinder
@@ -656,10 +591,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cBinder {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Binder), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cBinder), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Binder), (object[]) A_0, _get_cts_cBinder);
     }
   }
   public partial class _cArray_init_cBinder {
@@ -670,9 +602,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cBinder env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Binder), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Binder), n, f, env.set);
     }
   }
   // cAssemblyBuilder
@@ -704,10 +634,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cAssemblyBuilder {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.AssemblyBuilder), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cAssemblyBuilder), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Emit.AssemblyBuilder), (object[]) A_0, _get_cts_cAssemblyBuilder);
     }
   }
   public partial class _cArray_init_cAssemblyBuilder {
@@ -718,9 +645,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cAssemblyBuilder env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.AssemblyBuilder), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Emit.AssemblyBuilder), n, f, env.set);
     }
   }
   // cModuleBuilder
@@ -752,10 +677,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cModuleBuilder {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.ModuleBuilder), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cModuleBuilder), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Emit.ModuleBuilder), (object[]) A_0, _get_cts_cModuleBuilder);
     }
   }
   public partial class _cArray_init_cModuleBuilder {
@@ -766,9 +688,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cModuleBuilder env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.ModuleBuilder), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Emit.ModuleBuilder), n, f, env.set);
     }
   }
   // cTypeBuilder
@@ -800,10 +720,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cTypeBuilder {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.TypeBuilder), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cTypeBuilder), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Emit.TypeBuilder), (object[]) A_0, _get_cts_cTypeBuilder);
     }
   }
   public partial class _cArray_init_cTypeBuilder {
@@ -814,9 +731,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cTypeBuilder env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.TypeBuilder), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Emit.TypeBuilder), n, f, env.set);
     }
   }
   // cConstructorBuilder
@@ -848,10 +763,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cConstructorBuilder {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.ConstructorBuilder), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cConstructorBuilder), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Emit.ConstructorBuilder), (object[]) A_0, _get_cts_cConstructorBuilder);
     }
   }
   public partial class _cArray_init_cConstructorBuilder {
@@ -862,9 +774,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cConstructorBuilder env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.ConstructorBuilder), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Emit.ConstructorBuilder), n, f, env.set);
     }
   }
   // cMethodBuilder
@@ -896,10 +806,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cMethodBuilder {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.MethodBuilder), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cMethodBuilder), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Emit.MethodBuilder), (object[]) A_0, _get_cts_cMethodBuilder);
     }
   }
   public partial class _cArray_init_cMethodBuilder {
@@ -910,9 +817,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cMethodBuilder env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.MethodBuilder), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Emit.MethodBuilder), n, f, env.set);
     }
   }
   // cFieldBuilder
@@ -944,10 +849,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cFieldBuilder {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.FieldBuilder), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cFieldBuilder), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Emit.FieldBuilder), (object[]) A_0, _get_cts_cFieldBuilder);
     }
   }
   public partial class _cArray_init_cFieldBuilder {
@@ -958,9 +860,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cFieldBuilder env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.FieldBuilder), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Emit.FieldBuilder), n, f, env.set);
     }
   }
   // cLocalBuilder
@@ -992,10 +892,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cLocalBuilder {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.LocalBuilder), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cLocalBuilder), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Emit.LocalBuilder), (object[]) A_0, _get_cts_cLocalBuilder);
     }
   }
   public partial class _cArray_init_cLocalBuilder {
@@ -1006,9 +903,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cLocalBuilder env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.LocalBuilder), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Emit.LocalBuilder), n, f, env.set);
     }
   }
   // cCustomAttributeBuilder
@@ -1040,10 +935,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cCustomAttributeBuilder {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.CustomAttributeBuilder), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cCustomAttributeBuilder), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Emit.CustomAttributeBuilder), (object[]) A_0, _get_cts_cCustomAttributeBuilder);
     }
   }
   public partial class _cArray_init_cCustomAttributeBuilder {
@@ -1054,9 +946,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cCustomAttributeBuilder env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.CustomAttributeBuilder), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Emit.CustomAttributeBuilder), n, f, env.set);
     }
   }
   // cILGenerator
@@ -1088,10 +978,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cILGenerator {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.ILGenerator), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cILGenerator), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Emit.ILGenerator), (object[]) A_0, _get_cts_cILGenerator);
     }
   }
   public partial class _cArray_init_cILGenerator {
@@ -1102,9 +989,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cILGenerator env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.ILGenerator), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Emit.ILGenerator), n, f, env.set);
     }
   }
   // cOpCode
@@ -1136,10 +1021,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cOpCode {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.OpCode), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cOpCode), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Emit.OpCode), (object[]) A_0, _get_cts_cOpCode);
     }
   }
   public partial class _cArray_init_cOpCode {
@@ -1150,9 +1032,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cOpCode env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.OpCode), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Emit.OpCode), n, f, env.set);
     }
   }
   // cOpCodes
@@ -1184,10 +1064,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cOpCodes {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(object), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cOpCodes), i);
-      return r;
+      return _conv.array(typeof(object), (object[]) A_0, _get_cts_cOpCodes);
     }
   }
   public partial class _cArray_init_cOpCodes {
@@ -1198,9 +1075,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cOpCodes env) {
-      System.Array r = System.Array.CreateInstance(typeof(object), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(object), n, f, env.set);
     }
   }
   // cLabel
@@ -1232,10 +1107,7 @@ namespace Reflection.closures {
   }
   public partial class __new_cArray_cLabel {
     public override object apply(object A_0) {
-      object[] a = (object[]) A_0;
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.Label), a.Length);
-      for (int i = 0; i < a.Length; i++) r.SetValue(CamlinternalOO.closures._send.exec(a[i], _get_cts_cLabel), i);
-      return r;
+      return _conv.array(typeof(System.Reflection.Emit.Label), (object[]) A_0, _get_cts_cLabel);
     }
   }
   public partial class _cArray_init_cLabel {
@@ -1246,9 +1118,7 @@ namespace Reflection.closures {
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cLabel env) {
-      System.Array r = System.Array.CreateInstance(typeof(System.Reflection.Emit.Label), n);
-      for (int i = 0; i < n; i++) r.SetValue(CamlinternalOO.closures._send.exec(f.apply(i), env.set), i);
-      return r;
+      return _conv.init(typeof(System.Reflection.Emit.Label), n, f, env.set);
     }
   }
 }

@@ -19,6 +19,12 @@ namespace Reflection.closures {
       for (int i = 0; i < ws.Length; i++) a.SetValue(_send.exec(ws[i], label), i);
       return a;
     }
+    /// <summary>The .NET array of n elements whose element i is the object that the wrapper f i answers to label.</summary>
+    public static Array init(Type et, int n, Closure f, int label) {
+      object[] ws = new object[n];
+      for (int i = 0; i < n; i++) ws[i] = f.apply(i);
+      return array(et, ws, label);
+    }
     public static object str(char[] s) { return CamIL.Jacare.string_to_cts(new System.Text.StringBuilder(new string(s))); }
     public static object call(object[] obj, int cts_ref, int mid, params object[] a) {
       object[] l = new object[a.Length + 1];
