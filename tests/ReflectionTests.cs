@@ -130,7 +130,7 @@ public class ReflectionTests
     object an = New(43, 0);
     Send(an, "set_name", S(name));
     object asm = Send(Call(51, 0), "define_dynamic_assembly", an, New(41, AssemblyBuilderAccess.Run));
-    return Send(asm, "define_transient_dynamic_module", S(name), false);
+    return Send(asm, "define_transient_dynamic_module", S(name));
   }
 
   static object Binder => New(23, System.Type.DefaultBinder);

@@ -158,7 +158,7 @@ namespace Reflection.closures {
       return new _fun_56(ty.GetMethod("SetCustomAttribute", new Type[] { typeof(CustomAttributeBuilder) }), mid_set_custom_attribute,
                          ty.GetMethod("SetEntryPoint", new Type[] { typeof(MethodInfo) }), mid_set_entrypoint,
                          ty.GetMethod("Save", new Type[] { typeof(string) }), mid_save,
-                         ty.GetMethod("DefineDynamicModule", new Type[] { typeof(string), typeof(bool) }), mid_transient,
+                         ty.GetMethod("DefineDynamicModule", new Type[] { typeof(string) }), mid_transient,
                          ty.GetMethod("DefineDynamicModule", new Type[] { typeof(string), typeof(string) }), mid_define_dynamic_module,
                          ty.GetMethod("GetType", new Type[] { typeof(string) }), mid_get_type, cts_ref, t, obj_init);
     }

@@ -227,7 +227,7 @@ namespace Reflection {
    }
   }
   /// <summary>
-  /// Closure for the two-argument define_transient_dynamic_module method; base(2) matches the
+  /// Closure for the two-argument define_transient_dynamic_module method; base(1) matches the
   /// receiving object plus one argument.
   /// </summary>
   [Serializable]
@@ -236,7 +236,7 @@ namespace Reflection {
    public int __mid_define_transient_dynamic_module;
    public int cts_ref;
    public _method_define_transient_dynamic_module self;
-   public _method_define_transient_dynamic_module(object[] _method_define_transient_dynamic_module_field, int __mid_define_transient_dynamic_module, int cts_ref) : base( 2 ){
+   public _method_define_transient_dynamic_module(object[] _method_define_transient_dynamic_module_field, int __mid_define_transient_dynamic_module, int cts_ref) : base( 1 ){
     this._method_define_transient_dynamic_module_field = _method_define_transient_dynamic_module_field;
     this.__mid_define_transient_dynamic_module = __mid_define_transient_dynamic_module;
     this.cts_ref = cts_ref;

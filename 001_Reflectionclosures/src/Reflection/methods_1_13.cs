@@ -60,17 +60,17 @@ namespace Reflection.closures {
     }
   }
 
-  /// <summary>define_transient_dynamic_module name emitSymbolInfo: a module kept in memory, not saved.</summary>
+  /// <summary>define_transient_dynamic_module name: a module kept in memory, not saved.</summary>
   public partial class _method_define_transient_dynamic_module {
-    public static object[] exec(object[] a, char[] name, bool emitSymbolInfo, _method_define_transient_dynamic_module env) {
+    public static object[] exec(object[] a, char[] name, _method_define_transient_dynamic_module env) {
       object n = _conv.str(name);
       object r = CamIL.Jacare.call_object_method(a[env.cts_ref], (MethodInfo)a[env.__mid_define_transient_dynamic_module],
-                                                 new object[] { new Jacare.Obj_OF_argument(n), new Jacare.Obj_OF_argument(emitSymbolInfo), 0 });
+                                                 new object[] { new Jacare.Obj_OF_argument(n), 0 });
       return _new_object.exec(env._method_define_transient_dynamic_module_field, r);
     }
     public override object apply(object arg) {
-      if (nargs != 2) { return PappClosure.gen_apply(this, new _method_define_transient_dynamic_module(_method_define_transient_dynamic_module_field, __mid_define_transient_dynamic_module, cts_ref) { self = self }, arg); }
-      return exec((object[])((object[])args)[0], CamIL.String.chararray_of_object(((object[])args)[1]), (bool)arg, self);
+      if (nargs != 1) { return PappClosure.gen_apply(this, new _method_define_transient_dynamic_module(_method_define_transient_dynamic_module_field, __mid_define_transient_dynamic_module, cts_ref) { self = self }, arg); }
+      return exec((object[])((object[])args)[0], CamIL.String.chararray_of_object(arg), self);
     }
   }
 
