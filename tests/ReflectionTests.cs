@@ -60,7 +60,7 @@ public class ReflectionTests
   }
 
   /// <summary>
-  /// J1 to J3: a signed assembly with a type holding a field, a constructor and a static Main whose
+  /// A signed assembly with a type holding a field, a constructor and a static Main whose
   /// IL uses labels, a local and an exception block; saved with its entry point and an attribute,
   /// then run under mono.
   /// </summary>
@@ -139,7 +139,7 @@ public class ReflectionTests
       Binder, New(10, "unused"), Arr(args)));
 
   /// <summary>
-  /// J2, J3: a type extending another in a transient module; a switch on a label array chooses
+  /// A type extending another in a transient module; a switch on a label array chooses
   /// which number form is pushed (byte, long, double, short operand of ldarg); called through invoke_member.
   /// </summary>
   [Fact]
@@ -170,7 +170,7 @@ public class ReflectionTests
     Assert.Equal(2.5, InvokeStatic(calc, "Pick", New(10, 5)));
   }
 
-  /// <summary>J4: existing types and members, enum wrappers, downcasts, instance tests and arrays.</summary>
+  /// <summary>Existing types and members, enum wrappers, downcasts, instance tests and arrays.</summary>
   [Fact]
   public void ReachesExistingTypesAndMembers()
   {

@@ -22,7 +22,7 @@ class Program {
   static Variant Flags(int capsule, Enum value) => new Cons_OF_camil_list(New(capsule, value), new Variant(0));
 
   static void Main() {
-    // J1 to J3: Hello.exe, saved in the current folder.
+    // An assembly, its type and IL built through the wrappers, saved as Hello.exe in the current folder.
     object name = New(43, 0);
     Send(name, "set_name", S("Hello"));
     Send(name, "set_version", New(42, S("1.0.0.0")));
@@ -40,14 +40,14 @@ class Program {
     Send(asm, "save", S("Hello.exe"));
     Console.WriteLine("saved Hello.exe");
 
-    // J4: an existing type by name, and a member called through invoke_member.
+    // An existing type by name, and a member called through invoke_member.
     object math = Type("System.Math");
     Console.WriteLine("found " + new string((char[])Send(math, "get_full_name", 0)));
     object max = Send(math, "invoke_member", S("Max"), Flags(39, BindingFlags.InvokeMethod | BindingFlags.Public | BindingFlags.Static),
       New(23, System.Type.DefaultBinder), New(10, "unused"), (object)new[] { New(10, 3), New(10, 7) });
     Console.WriteLine("Math.Max(3, 7) = " + Send(max, "_get_cts_cObject"));
 
-    // J5: an IL-assembly line naming the class built above, on standard output.
+    // An IL-assembly line naming the class built above, on standard output.
     var program = new Il.typeref(S("Program"), S(""), new Il.ExternalAssembly_OF_assemblyscope(new Il.assemblyref(S("Hello"))));
     Emitil.closures._ps.exec(S(".class "));
     new Emitil.closures._classattr().apply(7);
@@ -55,7 +55,7 @@ class Program {
     Emitil.closures._classname.exec(program);
     Emitil.closures._pnl.exec(null);
 
-    // J6: two compiler trees, compared, tested equal and copied.
+    // Two compiler trees, compared, tested equal and copied.
     var other = new Il.typeref(S("Program"), S("Other"), program.trscp);
     Console.WriteLine("compare = " + program.compare(other) + ", equal = " + program.equals(other) +
       ", copy equal = " + program.duplicate().equals(program));
