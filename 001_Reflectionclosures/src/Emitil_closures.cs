@@ -1,4 +1,5 @@
-// The Emitil printers' missing members: indentation, _ifnn, and apply of the int and char printers.
+// The rest of the Emitil printers: indentation (_tab, _untab, _tp), _ifnn's exec, apply of the
+// int and char printers, and the empty printer classes that mclos names.
 using System;
 using CamIL;
 

@@ -38,7 +38,7 @@ namespace Emitil.closures {
     public static object exec(char c) {
       // The channel in slot 2 must be a BinaryWriter here. Any other object throws
       // InvalidCastException.
-      IO.output_char((System.IO.BinaryWriter)((Pervasives.@ref)Top.@global[2]).contents,(int)c);
+      IO.output_char((System.IO.BinaryWriter)((Pervasives.@ref)Top.@global[2]).contents,c);
       return null;
     }
   }
@@ -59,7 +59,7 @@ namespace Emitil.closures {
     }
     public static object exec(object param) {
       // This writes only a line feed (0x0A), with no carriage return, and ignores its argument.
-      IO.output_char((System.IO.BinaryWriter)((Pervasives.@ref)Top.@global[2]).contents,(int)'\x000a');
+      IO.output_char((System.IO.BinaryWriter)((Pervasives.@ref)Top.@global[2]).contents,'\n');
       return null;
     }
     public override object apply(object A_0) {
@@ -104,7 +104,7 @@ namespace Emitil.closures {
     public override object apply(object A_0) {
       if (nargs != 1)
         return gen_apply(this, new _ifnn(), A_0);
-      // The first collected argument is the closure and the second must be an option variant. A
+      // The first collected argument is the closure and the second must be a list variant. A
       // non-Variant argument throws InvalidCastException.
       return exec((Closure)((object[])args)[0],(Variant)A_0);
     }
@@ -335,7 +335,7 @@ namespace Emitil.closures {
       int i, i_stop;
       // i_stop is Length - 1, so an empty array runs no iterations and is left unchanged.
       for (i = 0, i_stop = s.Length - 1; i <= i_stop; i++) {
-        if ((short)s[i] == (short)'^')
+        if (s[i] == '^')
           s[i] = '$';
       }
       return null;
@@ -353,13 +353,13 @@ namespace Emitil.closures {
       // every later reader of trnme sees the '$' form. For example "List^1" becomes "List$1"
       // before any quoting.
       _replace_carret.exec(id.trnme);
-      char[] @base;
+      char[] name;
       // An empty namespace yields only the quoted type name. Otherwise the namespace and name are
       // joined with "." and quoted as one qualified name, so ("System", "Object") is quoted as
       // "System.Object".
-      if (new string(id.trnsp).CompareTo(new string(("").ToCharArray())) != 0)
-        @base = Naming.closures._quote_qualified.exec(Pervasives.closures.__n93cf0c4c31638af649cfe76f.exec(id.trnsp,Pervasives.closures.__n93cf0c4c31638af649cfe76f.exec((".").ToCharArray(),id.trnme)));
-      else @base = Naming.closures._quote_qualified.exec(id.trnme);
+      if (new string(id.trnsp).CompareTo("") != 0)
+        name = Naming.closures._quote_qualified.exec(Pervasives.closures.__n93cf0c4c31638af649cfe76f.exec(id.trnsp,Pervasives.closures.__n93cf0c4c31638af649cfe76f.exec((".").ToCharArray(),id.trnme)));
+      else name = Naming.closures._quote_qualified.exec(id.trnme);
       Variant scope = id.trscp;
       char[] scope_str;
       // Tag 1 adds no assembly prefix and tag 2 writes the literal "[????]". Every other tag is
@@ -379,10 +379,9 @@ namespace Emitil.closures {
           scope_str = ("[????]").ToCharArray();
           break;
       }
-      char[] scp = scope_str;
       // The result is the scope prefix followed by the name, e.g. "[mscorlib]" plus the quoted
       // "System.Object". A type in the current assembly has no prefix.
-      return Pervasives.closures.__n93cf0c4c31638af649cfe76f.exec(scp,@base);
+      return Pervasives.closures.__n93cf0c4c31638af649cfe76f.exec(scope_str,name);
     }
     public override object apply(object A_0) {
       return exec((Il.typeref)A_0);
@@ -487,9 +486,9 @@ namespace Emitil.closures {
   public class _iltype: Closure {
     public _iltype() {
     }
-    public static object exec(Variant param) {
+    public static object exec(Variant type) {
       // Tag 0 and any tag not listed print "void".
-      switch (param.tag) {
+      switch (type.tag) {
         default:
           return _ps.exec("void".ToCharArray());
         case 1:
@@ -523,25 +522,25 @@ namespace Emitil.closures {
         // Pointer, reference and vector types print their element type first and then the suffix,
         // recursing. A vector of int32 pointers prints "int32*[]".
         case 15:
-          Il.Tstar_OF_elementType star = (Il.Tstar_OF_elementType)param;
+          Il.Tstar_OF_elementType star = (Il.Tstar_OF_elementType)type;
           exec(star.x0);
           return _ps.exec("*".ToCharArray());
         case 16:
-          Il.Tampersand_OF_elementType amp = (Il.Tampersand_OF_elementType)param;
+          Il.Tampersand_OF_elementType amp = (Il.Tampersand_OF_elementType)type;
           exec(amp.x0);
           return _ps.exec("&".ToCharArray());
         case 17:
-          Il.Tvector_OF_elementType vec = (Il.Tvector_OF_elementType)param;
+          Il.Tvector_OF_elementType vec = (Il.Tvector_OF_elementType)type;
           exec(vec.x0);
           return _ps.exec("[]".ToCharArray());
         case 18:
-          Il.Tvaluetype_OF_elementType valuetype = (Il.Tvaluetype_OF_elementType)param;
+          Il.Tvaluetype_OF_elementType valuetype = (Il.Tvaluetype_OF_elementType)type;
           // The keyword and its trailing space are printed before the class name. The class name
           // carries its own assembly prefix, e.g. "value class [asm]Name".
           _ps.exec("value class ".ToCharArray());
           return _classname.exec(valuetype.x0);
         case 19:
-          Il.Tclass_OF_elementType cls = (Il.Tclass_OF_elementType)param;
+          Il.Tclass_OF_elementType cls = (Il.Tclass_OF_elementType)type;
           _ps.exec("class ".ToCharArray());
           return _classname.exec(cls.x0);
         case 20:
@@ -579,18 +578,18 @@ namespace Emitil.closures {
   public class _variable: Closure {
     public _variable() {
     }
-    public static object exec(Variant param, Variant param_0) {
+    public static object exec(Variant type, Variant name) {
       // With no name (default tag) only the type is printed. With Some name it prints the type,
       // one space, then the quoted identifier, e.g. "int32 x".
-      switch (param_0.tag) {
+      switch (name.tag) {
         default:
-          return _iltype.exec(param);
+          return _iltype.exec(type);
         case 1:
           break;
       }
-      _iltype.exec(param);
+      _iltype.exec(type);
       _ps.exec(" ".ToCharArray());
-      return _ident.exec(String.chararray_of_object(((Some_OF_camil_option)param_0).x0));
+      return _ident.exec(String.chararray_of_object(((Some_OF_camil_option)name).x0));
     }
     public override object apply(object A_0) {
       // The argument must be a two-element object array holding the type and the optional name, in
@@ -602,25 +601,25 @@ namespace Emitil.closures {
   public class _aux: Closure {
     public _aux() {
     }
-    public static object exec(Variant param) {
+    public static object exec(Variant list) {
       // This loops over the list rather than recursing, so long parameter lists do not grow the
       // stack. An empty list prints nothing and returns null.
       for (; ; ) {
-        switch (param.tag) {
+        switch (list.tag) {
           default:
             return null;
           case 1:
             break;
         }
-        Variant rest = ((Cons_OF_camil_list)param).x1;
-        object[] item = (object[])((Cons_OF_camil_list)param).x0;
+        Variant rest = ((Cons_OF_camil_list)list).x1;
+        object[] item = (object[])((Cons_OF_camil_list)list).x0;
         // The last element is printed without a following comma, so [a; b; c] becomes "a,b,c" with
         // no trailing separator.
         if (rest.tag == 0)
-          return ((Closure)Top.@global[28]).apply((object)item);
-        ((Closure)Top.@global[28]).apply((object)item);
+          return ((Closure)Top.@global[28]).apply(item);
+        ((Closure)Top.@global[28]).apply(item);
         _ps.exec(",".ToCharArray());
-        param = rest;
+        list = rest;
       }
     }
     public override object apply(object A_0) {
