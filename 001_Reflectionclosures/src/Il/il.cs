@@ -431,7 +431,7 @@ public class Ildarg_OF_instruction : Variant
   public Ildarg_OF_instruction(int A_0) : base(29) { size = 1; x0 = A_0; }
   public override int compare(Variant A_0) {
     Ildarg_OF_instruction A = (Ildarg_OF_instruction)A_0;
-    // Copied to locals so the three-way result can be computed without subtraction overflow.
+    // The three-way result is spelled out rather than subtracted, so it cannot overflow.
     int x = this.x0; int y = A.x0;
     return x == y ? 0 : (x <= y ? -1 : 1);
   }

@@ -26,13 +26,12 @@ namespace Lambda {
           { 
 	    Pxorbint_OF_primitive x_1 = (Pxorbint_OF_primitive)A_0;
 	    int i_2 = x0;
-	    int pat_3 = i_2;
 	    int pat_4;
 	    // pat_4 is assigned inside the condition and then reused in the else branch, so the other
 	    // field is read only once.
 	    if (i_2 == (pat_4 = x_1.x0)) return 0;
 	    else {
-	      if (pat_3 > pat_4) return 1; else return -1;}
+	      if (i_2 > pat_4) return 1; else return -1;}
 	  }
       public override bool equals(Variant A_0)
           { Pxorbint_OF_primitive a = (Pxorbint_OF_primitive)A_0;
@@ -64,11 +63,10 @@ namespace Lambda {
           { 
 	    Plslbint_OF_primitive x_1 = (Plslbint_OF_primitive)A_0;
 	    int i_2 = x0;
-	    int pat_3 = i_2;
 	    int pat_4;
 	    if (i_2 == (pat_4 = x_1.x0)) return 0;
 	    else {
-	      if (pat_3 > pat_4) return 1; else return -1;}
+	      if (i_2 > pat_4) return 1; else return -1;}
 	  }
       public override bool equals(Variant A_0)
           { Plslbint_OF_primitive a = (Plslbint_OF_primitive)A_0;
@@ -95,11 +93,10 @@ namespace Lambda {
           { 
 	    Plsrbint_OF_primitive x_1 = (Plsrbint_OF_primitive)A_0;
 	    int i_2 = x0;
-	    int pat_3 = i_2;
 	    int pat_4;
 	    if (i_2 == (pat_4 = x_1.x0)) return 0;
 	    else {
-	      if (pat_3 > pat_4) return 1; else return -1;}
+	      if (i_2 > pat_4) return 1; else return -1;}
 	  }
       public override bool equals(Variant A_0)
           { Plsrbint_OF_primitive a = (Plsrbint_OF_primitive)A_0;
@@ -126,11 +123,10 @@ namespace Lambda {
           { 
 	    Pasrbint_OF_primitive x_1 = (Pasrbint_OF_primitive)A_0;
 	    int i_2 = x0;
-	    int pat_3 = i_2;
 	    int pat_4;
 	    if (i_2 == (pat_4 = x_1.x0)) return 0;
 	    else {
-	      if (pat_3 > pat_4) return 1; else return -1;}
+	      if (i_2 > pat_4) return 1; else return -1;}
 	  }
       public override bool equals(Variant A_0)
           { Pasrbint_OF_primitive a = (Pasrbint_OF_primitive)A_0;
@@ -162,18 +158,16 @@ namespace Lambda {
           { 
 	    Pbintcomp_OF_primitive x_1 = (Pbintcomp_OF_primitive)A_0;
 	    int i_2 = x0;
-	    int pat_3 = i_2;
 	    int pat_4;
 	    if (i_2 == (pat_4 = x_1.x0)) {
 	      int i_5 = x1;
-	      int pat_6 = i_5;
 	      int pat_7;
 	      if (i_5 == (pat_7 = x_1.x1)) return 0;
 	      else {
-		if (pat_6 > pat_7) return 1; else return -1;}
+		if (i_5 > pat_7) return 1; else return -1;}
 	    }
 	    else {
-	      if (pat_3 > pat_4) return 1; else return -1;}
+	      if (i_2 > pat_4) return 1; else return -1;}
 	  }
       public override bool equals(Variant A_0)
           { Pbintcomp_OF_primitive a = (Pbintcomp_OF_primitive)A_0;
@@ -206,25 +200,22 @@ namespace Lambda {
           { 
 	    Pbigarrayref_OF_primitive x_1 = (Pbigarrayref_OF_primitive)A_0;
 	    int i_2 = x0;
-	    int pat_3 = i_2;
 	    int pat_4;
 	    if (i_2 == (pat_4 = x_1.x0)) {
 	      int i_5 = x1;
-	      int pat_6 = i_5;
 	      int pat_7;
 	      if (i_5 == (pat_7 = x_1.x1)) {
 		int i_8 = x2;
-		int pat_9 = i_8;
 		int pat_10;
 		if (i_8 == (pat_10 = x_1.x2)) return 0;
 		else {
-		  if (pat_9 > pat_10) return 1; else return -1;}
+		  if (i_8 > pat_10) return 1; else return -1;}
 	      }
 	      else {
-		if (pat_6 > pat_7) return 1; else return -1;}
+		if (i_5 > pat_7) return 1; else return -1;}
 	    }
 	    else {
-	      if (pat_3 > pat_4) return 1; else return -1;}
+	      if (i_2 > pat_4) return 1; else return -1;}
 	  }
       public override bool equals(Variant A_0)
           { Pbigarrayref_OF_primitive a = (Pbigarrayref_OF_primitive)A_0;
@@ -257,25 +248,22 @@ namespace Lambda {
           { 
 	    Pbigarrayset_OF_primitive x_1 = (Pbigarrayset_OF_primitive)A_0;
 	    int i_2 = x0;
-	    int pat_3 = i_2;
 	    int pat_4;
 	    if (i_2 == (pat_4 = x_1.x0)) {
 	      int i_5 = x1;
-	      int pat_6 = i_5;
 	      int pat_7;
 	      if (i_5 == (pat_7 = x_1.x1)) {
 		int i_8 = x2;
-		int pat_9 = i_8;
 		int pat_10;
 		if (i_8 == (pat_10 = x_1.x2)) return 0;
 		else {
-		  if (pat_9 > pat_10) return 1; else return -1;}
+		  if (i_8 > pat_10) return 1; else return -1;}
 	      }
 	      else {
-		if (pat_6 > pat_7) return 1; else return -1;}
+		if (i_5 > pat_7) return 1; else return -1;}
 	    }
 	    else {
-	      if (pat_3 > pat_4) return 1; else return -1;}
+	      if (i_2 > pat_4) return 1; else return -1;}
 	  }
       public override bool equals(Variant A_0)
           { Pbigarrayset_OF_primitive a = (Pbigarrayset_OF_primitive)A_0;
@@ -301,10 +289,10 @@ namespace Lambda {
       	{ size = 1;x0 = A_0; }
       public override int compare(Variant A_0)
           { Pil_OF_primitive a = (Pil_OF_primitive)A_0;
-            return Compare.compare((object)x0,(object)a.x0); }
+            return Compare.compare(x0,a.x0); }
       public override bool equals(Variant A_0)
           { Pil_OF_primitive a = (Pil_OF_primitive)A_0;
-       if(Compare.equal((object)x0,(object)a.x0)) return true;
+       if(Compare.equal(x0,a.x0)) return true;
        return false;
  }
       /// <summary>
@@ -314,6 +302,6 @@ namespace Lambda {
       public override Variant duplicate()
           { return new Pil_OF_primitive(x0); }
       public override int hashcode()
-          { return Math.Abs(0*19+Hash.HashCode((object)x0)); }
+          { return Math.Abs(0*19+Hash.HashCode(x0)); }
   }
 }

@@ -60,22 +60,22 @@ namespace Lambda {
         // Three-way compare done by hand rather than by subtraction, so that extreme values such
         // as int.MinValue against 1 cannot wrap and give the wrong sign. The result is always -1,
         // 0 or 1.
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
           {
             // This branch is reached only when x0 ties, which makes the order lexicographic: (1,
             // 9) sorts before (2, 0).
-            int _1 ; { int a_1 = x1; int b_1 = a.x1; if (a_1 == b_1) _1 = 0; else if (a_1 < b_1) _1 = -1; else _1 = 1; };
-            switch (_1) {
+            int cmp1 ; { int a_1 = x1; int b_1 = a.x1; if (a_1 == b_1) cmp1 = 0; else if (a_1 < b_1) cmp1 = -1; else cmp1 = 1; };
+            switch (cmp1) {
               case 0: 
                 return 0;
               default:
-                return _1;
+                return cmp1;
             }
           }
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -107,12 +107,12 @@ namespace Lambda {
       {
         // The switch that follows returns the same value whichever case is taken, so the result is
         // just the sign of x0 against a.x0.
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -140,20 +140,20 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pfldtag_OF_primitive a = (Pfldtag_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
           {
-            int _1 ; { int a_1 = x1; int b_1 = a.x1; if (a_1 == b_1) _1 = 0; else if (a_1 < b_1) _1 = -1; else _1 = 1; };
-            switch (_1) {
+            int cmp1 ; { int a_1 = x1; int b_1 = a.x1; if (a_1 == b_1) cmp1 = 0; else if (a_1 < b_1) cmp1 = -1; else cmp1 = 1; };
+            switch (cmp1) {
               case 0: 
                 return 0;
               default:
-                return _1;
+                return cmp1;
             }
           }
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -182,21 +182,21 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Psetfield_OF_primitive a = (Psetfield_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
           {
             // Maps false to 0 and true to 1, so at an equal x0 false sorts before true.
-            int _1 ; { int a_1 = x1 ? 1 : 0; int b_1 = a.x1 ? 1 : 0; if (a_1 == b_1) _1 = 0; else if (a_1 < b_1) _1 = -1; else _1 = 1; };
-            switch (_1) {
+            int cmp1 ; { int a_1 = x1 ? 1 : 0; int b_1 = a.x1 ? 1 : 0; if (a_1 == b_1) cmp1 = 0; else if (a_1 < b_1) cmp1 = -1; else cmp1 = 1; };
+            switch (cmp1) {
               case 0: 
                 return 0;
               default:
-                return _1;
+                return cmp1;
             }
           }
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -222,12 +222,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pfloatfield_OF_primitive a = (Pfloatfield_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -250,12 +250,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Psetfloatfield_OF_primitive a = (Psetfloatfield_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -312,12 +312,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pintcomp_OF_primitive a = (Pintcomp_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -340,12 +340,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Poffsetint_OF_primitive a = (Poffsetint_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -368,12 +368,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Poffsetref_OF_primitive a = (Poffsetref_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -396,12 +396,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pfloatcomp_OF_primitive a = (Pfloatcomp_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -424,12 +424,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pmakearray_OF_primitive a = (Pmakearray_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -452,12 +452,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Parraylength_OF_primitive a = (Parraylength_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -480,12 +480,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Parrayrefu_OF_primitive a = (Parrayrefu_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -508,12 +508,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Parraysetu_OF_primitive a = (Parraysetu_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -536,12 +536,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Parrayrefs_OF_primitive a = (Parrayrefs_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -564,12 +564,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Parraysets_OF_primitive a = (Parraysets_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -592,12 +592,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pbintofint_OF_primitive a = (Pbintofint_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -620,12 +620,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pintofbint_OF_primitive a = (Pintofbint_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -654,20 +654,20 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pcvtbint_OF_primitive a = (Pcvtbint_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
           {
-            int _1 ; { int a_1 = x1; int b_1 = a.x1; if (a_1 == b_1) _1 = 0; else if (a_1 < b_1) _1 = -1; else _1 = 1; };
-            switch (_1) {
+            int cmp1 ; { int a_1 = x1; int b_1 = a.x1; if (a_1 == b_1) cmp1 = 0; else if (a_1 < b_1) cmp1 = -1; else cmp1 = 1; };
+            switch (cmp1) {
               case 0: 
                 return 0;
               default:
-                return _1;
+                return cmp1;
             }
           }
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -691,12 +691,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pnegbint_OF_primitive a = (Pnegbint_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -719,12 +719,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Paddbint_OF_primitive a = (Paddbint_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -747,12 +747,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Psubbint_OF_primitive a = (Psubbint_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -775,12 +775,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pmulbint_OF_primitive a = (Pmulbint_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -803,12 +803,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pdivbint_OF_primitive a = (Pdivbint_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -831,12 +831,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pmodbint_OF_primitive a = (Pmodbint_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -859,12 +859,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Pandbint_OF_primitive a = (Pandbint_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }
@@ -887,12 +887,12 @@ namespace Lambda {
     public override  int compare(CamIL.Variant A_0) {
       Porbint_OF_primitive a = (Porbint_OF_primitive) A_0;
       {
-        int _ ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) _ = 0; else if (a_ < b_) _ = -1; else _ = 1; };
-        switch (_) {
+        int cmp ; { int a_ = x0; int b_ = a.x0; if (a_ == b_) cmp = 0; else if (a_ < b_) cmp = -1; else cmp = 1; };
+        switch (cmp) {
           case 0: 
             return 0;
           default:
-            return _;
+            return cmp;
         }
       }
     }

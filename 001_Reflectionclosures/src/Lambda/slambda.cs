@@ -48,11 +48,10 @@ namespace Lambda {
           { 
 	    Const_pointer_OF_structured_constant x_1 = (Const_pointer_OF_structured_constant)A_0;
 	    int i_2 = x0;
-	    int pat_3 = i_2;
 	    int pat_4;
 	    if (i_2 == (pat_4 = x_1.x0)) return 0;
 	    else {
-	      if (pat_3 > pat_4) return 1; else return -1;}
+	      if (i_2 > pat_4) return 1; else return -1;}
 	  }
       public override bool equals(Variant A_0)
           { Const_pointer_OF_structured_constant a = (Const_pointer_OF_structured_constant)A_0;
@@ -84,11 +83,10 @@ namespace Lambda {
           { 
 	    Const_block_OF_structured_constant x_1 = (Const_block_OF_structured_constant)A_0;
 	    int i_2 = x0;
-	    int pat_3 = i_2;
 	    int pat_4;
 	    if (i_2 == (pat_4 = x_1.x0)) return x1.vcompare(x_1.x1);
 	    else {
-	      if (pat_3 > pat_4) return 1; else return -1;}
+	      if (i_2 > pat_4) return 1; else return -1;}
 	  }
       public override bool equals(Variant A_0)
           { Const_block_OF_structured_constant a = (Const_block_OF_structured_constant)A_0;
@@ -227,13 +225,12 @@ namespace Lambda {
           { 
 	    Lfunction_OF_lambda x_1 = (Lfunction_OF_lambda)A_0;
 	    int i_2 = x0;
-	    int pat_3 = i_2;
 	    int pat_4;
 	    if (i_2 == (pat_4 = x_1.x0)) {
 	      int i_5 = x1.vcompare(x_1.x1);
 	      if (i_5 != 0) return i_5; else return x2.vcompare(x_1.x2);}
 	    else {
-	      if (pat_3 > pat_4) return 1; else return -1;}
+	      if (i_2 > pat_4) return 1; else return -1;}
 	  }
       public override bool equals(Variant A_0)
           { Lfunction_OF_lambda a = (Lfunction_OF_lambda)A_0;
@@ -268,7 +265,6 @@ namespace Lambda {
           { 
 	    Llet_OF_lambda x_1 = (Llet_OF_lambda)A_0;
 	    int i_2 = x0;
-	    int pat_3 = i_2;
 	    int pat_4;
 	    if (i_2 == (pat_4 = x_1.x0)) {
 	      int i_5 = Compare.compare(x1,x_1.x1);
@@ -277,7 +273,7 @@ namespace Lambda {
 		if (i_6 != 0) return i_6; else return x3.vcompare(x_1.x3);}
 	      else {return i_5;}}
 	    else {
-	      if (pat_3 > pat_4) return 1; else return -1;}
+	      if (i_2 > pat_4) return 1; else return -1;}
 	  }
       public override bool equals(Variant A_0)
           { Llet_OF_lambda a = (Llet_OF_lambda)A_0;
@@ -354,7 +350,7 @@ namespace Lambda {
 
   /// <summary>
   /// Term case with tag 7. Its second field is a record type, so it is compared, tested and hashed
-  /// through the Record overloads. The casts to Record select those overloads.
+  /// through the Record methods.
   /// </summary>
   [System.Serializable]
     public class Lswitch_OF_lambda : Variant
@@ -368,18 +364,17 @@ namespace Lambda {
           { 
 	    Lswitch_OF_lambda x_1 = (Lswitch_OF_lambda)A_0;
 	    int i_2 = x0.vcompare(x_1.x0);
-	    // Both switch records are cast to Record so the Record-typed compare applies.
-	    if (i_2 != 0) return i_2; else return x1.compare((Record)x_1.x1);
+	    if (i_2 != 0) return i_2; else return x1.compare(x_1.x1);
 	  }
       public override bool equals(Variant A_0)
           { Lswitch_OF_lambda a = (Lswitch_OF_lambda)A_0;
-       if((x0.vequals(a.x0)&&x1.equals((Record)a.x1))) return true;
+       if((x0.vequals(a.x0)&&x1.equals(a.x1))) return true;
        return false;
  }
       public override Variant duplicate()
           { return new Lswitch_OF_lambda(x0,x1); }
       public override int hashcode()
-          { return Math.Abs(((0*19+x0.hashcode()))*19+((Record)x1).hashcode()); }
+          { return Math.Abs(((0*19+x0.hashcode()))*19+x1.hashcode()); }
   }
 
   /// <summary>
@@ -397,11 +392,10 @@ namespace Lambda {
           { 
 	    Lstaticraise_OF_lambda x_1 = (Lstaticraise_OF_lambda)A_0;
 	    int i_2 = x0;
-	    int pat_3 = i_2;
 	    int pat_4;
 	    if (i_2 == (pat_4 = x_1.x0)) return x1.vcompare(x_1.x1);
 	    else {
-	      if (pat_3 > pat_4) return 1; else return -1;}
+	      if (i_2 > pat_4) return 1; else return -1;}
 	  }
       public override bool equals(Variant A_0)
           { Lstaticraise_OF_lambda a = (Lstaticraise_OF_lambda)A_0;
@@ -434,13 +428,13 @@ namespace Lambda {
 	    // tie.
 	    int i_2 = x0.vcompare(x_1.x0);
 	    if (i_2 == 0) {
-	      int i_3 = Compare.compare((object)x1,(object)x_1.x1);
+	      int i_3 = Compare.compare(x1,x_1.x1);
 	      if (i_3 != 0) return i_3; else return x2.vcompare(x_1.x2);}
 	    else {return i_2;}
 	  }
       public override bool equals(Variant A_0)
           { Lstaticcatch_OF_lambda a = (Lstaticcatch_OF_lambda)A_0;
-       if((((x0.vequals(a.x0)&&Compare.equal((object)x1,(object)a.x1))&&x2.vequals(a.x2)))) return true;
+       if((((x0.vequals(a.x0)&&Compare.equal(x1,a.x1))&&x2.vequals(a.x2)))) return true;
        return false;
  }
       /// <summary>
@@ -449,7 +443,7 @@ namespace Lambda {
       public override Variant duplicate()
           { return new Lstaticcatch_OF_lambda(x0,x1,x2); }
       public override int hashcode()
-          { return Math.Abs(((((0*19+x0.hashcode()))*19+Hash.HashCode((object)x1)))*19+x2.hashcode()); }
+          { return Math.Abs(((((0*19+x0.hashcode()))*19+Hash.HashCode(x1)))*19+x2.hashcode()); }
   }
 
   /// <summary>

@@ -25,14 +25,14 @@ namespace Parsetree{
     /// Fields are ordered x0, then x1, then x2. The first field that differs decides the result, so
     /// reordering these steps changes the sort order of every list of these nodes.
     /// </summary>
-    public override int compare(CamIL.Variant obj) { var x=this; var y = (Pcl_let_OF_class_expr_desc) obj; int c;
+    public override int compare(CamIL.Variant obj) { var x=this; var y = (Pcl_let_OF_class_expr_desc) obj;
       int a;
-      int a_0 = x.x0; int b_0 = y.x0;
+      int b_0 = y.x0;
       // When the integers differ, a smaller x0 returns -1 here. A larger x0 skips both else
       // branches and reaches the trailing "return 1", so that final statement is the "greater"
       // case and must stay.
-      if ((a = a_0) != (b_0)) {
-        if ((c = a) <= (b_0)) return -1; }
+      if ((a = x.x0) != (b_0)) {
+        if (a <= (b_0)) return -1; }
       else if ((a = x.x1.vcompare(y.x1))!= 0) return a;
       else return x.x2.compare(y.x2);return 1;
     }
@@ -177,13 +177,13 @@ namespace Parsetree{
     public Location.t x2;
     public Pcf_let_OF_class_field() : base(5) { this.size = 0; }
     public Pcf_let_OF_class_field(int a_0,CamIL.Variant a_1,Location.t a_2) : base(5) { this.size = 3; this.x0 = a_0; this.x1 = a_1; this.x2 = a_2; }
-    public override int compare(CamIL.Variant obj) { var x=this; var y = (Pcf_let_OF_class_field) obj; int c;
+    public override int compare(CamIL.Variant obj) { var x=this; var y = (Pcf_let_OF_class_field) obj;
       int a;
-      int a_0 = x.x0; int b_0 = y.x0;
+      int b_0 = y.x0;
       // As in Pcl_let, a smaller x0 returns -1 here, and a larger one drops to the "return 1"
       // after the else chain.
-      if ((a = a_0) != (b_0)) {
-        if ((c = a) <= (b_0)) return -1; }
+      if ((a = x.x0) != (b_0)) {
+        if (a <= (b_0)) return -1; }
       else if ((a = x.x1.vcompare(y.x1))!= 0) return a;
       else return x.x2.compare(y.x2);return 1;
     }

@@ -61,7 +61,7 @@ using global::System.Diagnostics;
           /// ordinary sums.
           /// </summary>
           public override int hashcode() {
-            { return System.Math.Abs(((((0 * 19) + this.pexp_desc.hashcode()) * 19) + ((global::CamIL.Record) this.pexp_loc).hashcode()));}}
+            { return System.Math.Abs(((((0 * 19) + this.pexp_desc.hashcode()) * 19) + this.pexp_loc.hashcode()));}}
           
           }
           
@@ -77,13 +77,13 @@ using global::System.Diagnostics;
           /// The parameterless constructor leaves size 0 and x0 unset; the comparison methods
           /// dereference x0, so a node built this way must have its fields filled before use.
           /// </summary>
-          public Pexp_ident_OF_expression_desc () : base(((int) 0))  { this.size = 0; }
+          public Pexp_ident_OF_expression_desc () : base(0)  { this.size = 0; }
           
           /// <summary>
           /// size records the number of carried fields, here 1; the base constructor argument is
           /// the tag that tells this kind apart from the others.
           /// </summary>
-          public Pexp_ident_OF_expression_desc (global::CamIL.Variant x0) : base(((int) 0)) { this.size = 1; this.x0 = x0; }
+          public Pexp_ident_OF_expression_desc (global::CamIL.Variant x0) : base(0) { this.size = 1; this.x0 = x0; }
           
           /// <summary>
           /// The cast assumes the caller has already matched tags, so o is the same kind; a node of
@@ -121,9 +121,9 @@ using global::System.Diagnostics;
           {
           public global::CamIL.Variant x0;
           
-          public Pexp_constant_OF_expression_desc () : base(((int) 1))  { this.size = 0; }
+          public Pexp_constant_OF_expression_desc () : base(1)  { this.size = 0; }
           
-          public Pexp_constant_OF_expression_desc (global::CamIL.Variant x0) : base(((int) 1)) { this.size = 1; this.x0 = x0; }
+          public Pexp_constant_OF_expression_desc (global::CamIL.Variant x0) : base(1) { this.size = 1; this.x0 = x0; }
           
           public override int compare(global::CamIL.Variant o) {
             {
@@ -157,9 +157,9 @@ using global::System.Diagnostics;
           
           public Parsetree.expression x2;
           
-          public Pexp_let_OF_expression_desc () : base(((int) 2))  { this.size = 0; }
+          public Pexp_let_OF_expression_desc () : base(2)  { this.size = 0; }
           
-          public Pexp_let_OF_expression_desc (int x0, global::CamIL.Variant x1, Parsetree.expression x2) : base(((int) 2)) { this.size = 3; this.x0 = x0; this.x1 = x1; this.x2 = x2; }
+          public Pexp_let_OF_expression_desc (int x0, global::CamIL.Variant x1, Parsetree.expression x2) : base(2) { this.size = 3; this.x0 = x0; this.x1 = x1; this.x2 = x2; }
           
           /// <summary>
           /// The int is compared directly: when the ints differ, -1 means this one is smaller, and
@@ -168,8 +168,8 @@ using global::System.Diagnostics;
           /// </summary>
           public override int compare(global::CamIL.Variant o) {
             { Pexp_let_OF_expression_desc o1 = ((Pexp_let_OF_expression_desc) o);
-              { int i = this.x0;  int k = i;  int l;  if (this.x0 != (l = o1.x0)) { if (k <= l) { return -1; } }
-                                                      else { int o2 = 0;  if ((o2 = this.x1.vcompare(o1.x1)) != 0) { return o2; }
+              { int l;  if (this.x0 != (l = o1.x0)) { if (this.x0 <= l) { return -1; } }
+                                                      else { int c = 0;  if ((c = this.x1.vcompare(o1.x1)) != 0) { return c; }
                                                              else { int p = 0;  if ((p = this.x2.compare(o1.x2)) != 0) { return p; }
                                                                     else { return 0; } } }
                 // Reached only when the ints differ and this one's is larger.
@@ -208,11 +208,11 @@ using global::System.Diagnostics;
           
           public global::CamIL.Variant x2;
           
-          public Pexp_function_OF_expression_desc () : base(((int) 3))  { this.size = 0; }
+          public Pexp_function_OF_expression_desc () : base(3)  { this.size = 0; }
           
           public Pexp_function_OF_expression_desc (char[] x0,
                                                    global::CamIL.Variant x1,
-                                                   global::CamIL.Variant x2) : base(((int) 3)) { this.size = 3; this.x0 = x0; this.x1 = x1; this.x2 = x2; }
+                                                   global::CamIL.Variant x2) : base(3) { this.size = 3; this.x0 = x0; this.x1 = x1; this.x2 = x2; }
           
           /// <summary>
           /// CamIL.Compare works on the characters of the arrays, not on array identity, so two
@@ -254,9 +254,9 @@ using global::System.Diagnostics;
           
           public global::CamIL.Variant x1;
           
-          public Pexp_apply_OF_expression_desc () : base(((int) 4))  { this.size = 0; }
+          public Pexp_apply_OF_expression_desc () : base(4)  { this.size = 0; }
           
-          public Pexp_apply_OF_expression_desc (Parsetree.expression x0, global::CamIL.Variant x1) : base(((int) 4)) { this.size = 2; this.x0 = x0; this.x1 = x1; }
+          public Pexp_apply_OF_expression_desc (Parsetree.expression x0, global::CamIL.Variant x1) : base(4) { this.size = 2; this.x0 = x0; this.x1 = x1; }
           
           /// <summary>
           /// Orders by the leading expression first, which recurses through that whole subtree
@@ -294,9 +294,9 @@ using global::System.Diagnostics;
           
           public global::CamIL.Variant x1;
           
-          public Pexp_match_OF_expression_desc () : base(((int) 5))  { this.size = 0; }
+          public Pexp_match_OF_expression_desc () : base(5)  { this.size = 0; }
           
-          public Pexp_match_OF_expression_desc (Parsetree.expression x0, global::CamIL.Variant x1) : base(((int) 5)) { this.size = 2; this.x0 = x0; this.x1 = x1; }
+          public Pexp_match_OF_expression_desc (Parsetree.expression x0, global::CamIL.Variant x1) : base(5) { this.size = 2; this.x0 = x0; this.x1 = x1; }
           
           public override int compare(global::CamIL.Variant o) {
             { Pexp_match_OF_expression_desc o1 = ((Pexp_match_OF_expression_desc) o);
@@ -328,9 +328,9 @@ using global::System.Diagnostics;
           
           public global::CamIL.Variant x1;
           
-          public Pexp_try_OF_expression_desc () : base(((int) 6))  { this.size = 0; }
+          public Pexp_try_OF_expression_desc () : base(6)  { this.size = 0; }
           
-          public Pexp_try_OF_expression_desc (Parsetree.expression x0, global::CamIL.Variant x1) : base(((int) 6)) { this.size = 2; this.x0 = x0; this.x1 = x1; }
+          public Pexp_try_OF_expression_desc (Parsetree.expression x0, global::CamIL.Variant x1) : base(6) { this.size = 2; this.x0 = x0; this.x1 = x1; }
           
           public override int compare(global::CamIL.Variant o) {
             { Pexp_try_OF_expression_desc o1 = ((Pexp_try_OF_expression_desc) o);
@@ -359,9 +359,9 @@ using global::System.Diagnostics;
           {
           public global::CamIL.Variant x0;
           
-          public Pexp_tuple_OF_expression_desc () : base(((int) 7))  { this.size = 0; }
+          public Pexp_tuple_OF_expression_desc () : base(7)  { this.size = 0; }
           
-          public Pexp_tuple_OF_expression_desc (global::CamIL.Variant x0) : base(((int) 7)) { this.size = 1; this.x0 = x0; }
+          public Pexp_tuple_OF_expression_desc (global::CamIL.Variant x0) : base(7) { this.size = 1; this.x0 = x0; }
           
           public override int compare(global::CamIL.Variant o) {
             {
@@ -396,11 +396,11 @@ using global::System.Diagnostics;
           
           public bool x2;
           
-          public Pexp_construct_OF_expression_desc () : base(((int) 8))  { this.size = 0; }
+          public Pexp_construct_OF_expression_desc () : base(8)  { this.size = 0; }
           
           public Pexp_construct_OF_expression_desc (global::CamIL.Variant x0,
                                                     global::CamIL.Variant x1,
-                                                    bool x2) : base(((int) 8)) { this.size = 3; this.x0 = x0; this.x1 = x1; this.x2 = x2; }
+                                                    bool x2) : base(8) { this.size = 3; this.x0 = x0; this.x1 = x1; this.x2 = x2; }
           
           /// <summary>
           /// The flag orders false before true. Differing flags return -1 when this one is false
@@ -410,7 +410,7 @@ using global::System.Diagnostics;
             { Pexp_construct_OF_expression_desc o1 = ((Pexp_construct_OF_expression_desc) o);
               { int j = 0;  if ((j = this.x0.vcompare(o1.x0)) != 0) { return j; }
                 else { int k = 0;  if ((k = this.x1.vcompare(o1.x1)) != 0) { return k; }
-                       else { bool i = this.x2;  bool m = i;  bool n;  if (this.x2 != (n = o1.x2)) { if (((int)(m?1:0)) <= ((int)(n?1:0))) { return -1; } }
+                       else { bool n;  if (this.x2 != (n = o1.x2)) { if ((this.x2?1:0) <= (n?1:0)) { return -1; } }
                                                                        else { return 0; }
                          // Reached only when the flags differ and this one's flag is true.
                          return 1; } } }}}
@@ -443,9 +443,9 @@ using global::System.Diagnostics;
           
           public global::CamIL.Variant x1;
           
-          public Pexp_variant_OF_expression_desc () : base(((int) 9))  { this.size = 0; }
+          public Pexp_variant_OF_expression_desc () : base(9)  { this.size = 0; }
           
-          public Pexp_variant_OF_expression_desc (char[] x0, global::CamIL.Variant x1) : base(((int) 9)) { this.size = 2; this.x0 = x0; this.x1 = x1; }
+          public Pexp_variant_OF_expression_desc (char[] x0, global::CamIL.Variant x1) : base(9) { this.size = 2; this.x0 = x0; this.x1 = x1; }
           
           public override int compare(global::CamIL.Variant o) {
             { Pexp_variant_OF_expression_desc o1 = ((Pexp_variant_OF_expression_desc) o);
@@ -476,10 +476,10 @@ using global::System.Diagnostics;
           
           public global::CamIL.Variant x1;
           
-          public Pexp_record_OF_expression_desc () : base(((int) 10))  { this.size = 0; }
+          public Pexp_record_OF_expression_desc () : base(10)  { this.size = 0; }
           
           public Pexp_record_OF_expression_desc (global::CamIL.Variant x0,
-                                                 global::CamIL.Variant x1) : base(((int) 10)) { this.size = 2; this.x0 = x0; this.x1 = x1; }
+                                                 global::CamIL.Variant x1) : base(10) { this.size = 2; this.x0 = x0; this.x1 = x1; }
           
           public override int compare(global::CamIL.Variant o) {
             { Pexp_record_OF_expression_desc o1 = ((Pexp_record_OF_expression_desc) o);
@@ -510,10 +510,10 @@ using global::System.Diagnostics;
           
           public global::CamIL.Variant x1;
           
-          public Pexp_field_OF_expression_desc () : base(((int) 11))  { this.size = 0; }
+          public Pexp_field_OF_expression_desc () : base(11)  { this.size = 0; }
           
           public Pexp_field_OF_expression_desc (Parsetree.expression x0,
-                                                global::CamIL.Variant x1) : base(((int) 11)) { this.size = 2; this.x0 = x0; this.x1 = x1; }
+                                                global::CamIL.Variant x1) : base(11) { this.size = 2; this.x0 = x0; this.x1 = x1; }
           
           public override int compare(global::CamIL.Variant o) {
             { Pexp_field_OF_expression_desc o1 = ((Pexp_field_OF_expression_desc) o);
@@ -547,11 +547,11 @@ using global::System.Diagnostics;
           
           public Parsetree.expression x2;
           
-          public Pexp_setfield_OF_expression_desc () : base(((int) 12))  { this.size = 0; }
+          public Pexp_setfield_OF_expression_desc () : base(12)  { this.size = 0; }
           
           public Pexp_setfield_OF_expression_desc (Parsetree.expression x0,
                                                    global::CamIL.Variant x1,
-                                                   Parsetree.expression x2) : base(((int) 12)) { this.size = 3; this.x0 = x0; this.x1 = x1; this.x2 = x2; }
+                                                   Parsetree.expression x2) : base(12) { this.size = 3; this.x0 = x0; this.x1 = x1; this.x2 = x2; }
           
           public override int compare(global::CamIL.Variant o) {
             { Pexp_setfield_OF_expression_desc o1 = ((Pexp_setfield_OF_expression_desc) o);
@@ -584,9 +584,9 @@ using global::System.Diagnostics;
           {
           public global::CamIL.Variant x0;
           
-          public Pexp_array_OF_expression_desc () : base(((int) 13))  { this.size = 0; }
+          public Pexp_array_OF_expression_desc () : base(13)  { this.size = 0; }
           
-          public Pexp_array_OF_expression_desc (global::CamIL.Variant x0) : base(((int) 13)) { this.size = 1; this.x0 = x0; }
+          public Pexp_array_OF_expression_desc (global::CamIL.Variant x0) : base(13) { this.size = 1; this.x0 = x0; }
           
           public override int compare(global::CamIL.Variant o) {
             {
@@ -621,11 +621,11 @@ using global::System.Diagnostics;
           
           public global::CamIL.Variant x2;
           
-          public Pexp_ifthenelse_OF_expression_desc () : base(((int) 14))  { this.size = 0; }
+          public Pexp_ifthenelse_OF_expression_desc () : base(14)  { this.size = 0; }
           
           public Pexp_ifthenelse_OF_expression_desc (Parsetree.expression x0,
                                                      Parsetree.expression x1,
-                                                     global::CamIL.Variant x2) : base(((int) 14)) { this.size = 3; this.x0 = x0; this.x1 = x1; this.x2 = x2; }
+                                                     global::CamIL.Variant x2) : base(14) { this.size = 3; this.x0 = x0; this.x1 = x1; this.x2 = x2; }
           
           public override int compare(global::CamIL.Variant o) {
             { Pexp_ifthenelse_OF_expression_desc o1 = ((Pexp_ifthenelse_OF_expression_desc) o);
@@ -658,10 +658,10 @@ using global::System.Diagnostics;
           
           public Parsetree.expression x1;
           
-          public Pexp_sequence_OF_expression_desc () : base(((int) 15))  { this.size = 0; }
+          public Pexp_sequence_OF_expression_desc () : base(15)  { this.size = 0; }
           
           public Pexp_sequence_OF_expression_desc (Parsetree.expression x0,
-                                                   Parsetree.expression x1) : base(((int) 15)) { this.size = 2; this.x0 = x0; this.x1 = x1; }
+                                                   Parsetree.expression x1) : base(15) { this.size = 2; this.x0 = x0; this.x1 = x1; }
           
           public override int compare(global::CamIL.Variant o) {
             { Pexp_sequence_OF_expression_desc o1 = ((Pexp_sequence_OF_expression_desc) o);
@@ -692,9 +692,9 @@ using global::System.Diagnostics;
           
           public Parsetree.expression x1;
           
-          public Pexp_while_OF_expression_desc () : base(((int) 16))  { this.size = 0; }
+          public Pexp_while_OF_expression_desc () : base(16)  { this.size = 0; }
           
-          public Pexp_while_OF_expression_desc (Parsetree.expression x0, Parsetree.expression x1) : base(((int) 16)) { this.size = 2; this.x0 = x0; this.x1 = x1; }
+          public Pexp_while_OF_expression_desc (Parsetree.expression x0, Parsetree.expression x1) : base(16) { this.size = 2; this.x0 = x0; this.x1 = x1; }
           
           public override int compare(global::CamIL.Variant o) {
             { Pexp_while_OF_expression_desc o1 = ((Pexp_while_OF_expression_desc) o);
@@ -732,13 +732,13 @@ using global::System.Diagnostics;
           
           public Parsetree.expression x4;
           
-          public Pexp_for_OF_expression_desc () : base(((int) 17))  { this.size = 0; }
+          public Pexp_for_OF_expression_desc () : base(17)  { this.size = 0; }
           
           public Pexp_for_OF_expression_desc (char[] x0,
                                               Parsetree.expression x1,
                                               Parsetree.expression x2,
                                               int x3,
-                                              Parsetree.expression x4) : base(((int) 17)) { this.size = 5; this.x0 = x0; this.x1 = x1; this.x2 = x2; this.x3 = x3; this.x4 = x4; }
+                                              Parsetree.expression x4) : base(17) { this.size = 5; this.x0 = x0; this.x1 = x1; this.x2 = x2; this.x3 = x3; this.x4 = x4; }
           
           /// <summary>
           /// Compares the array, then both expressions, then the int, and the last expression only
@@ -749,7 +749,7 @@ using global::System.Diagnostics;
               { int j = 0;  if ((j = CamIL.Compare.compare(this.x0, o1.x0)) != 0) { return j; }
                 else { int k = 0;  if ((k = this.x1.compare(o1.x1)) != 0) { return k; }
                        else { int l = 0;  if ((l = this.x2.compare(o1.x2)) != 0) { return l; }
-                              else { int m = this.x3;  int n = m;  int q;  if (this.x3 != (q = o1.x3)) { if (n <= q) { return -1; } }
+                              else { int q;  if (this.x3 != (q = o1.x3)) { if (this.x3 <= q) { return -1; } }
                                                                            else { int p = 0;  if ((p = this.x4.compare(o1.x4)) != 0) { return p; }
                                                                                   else { return 0; } }
                                 // Reached only when the ints differ and this one's is larger.
@@ -786,11 +786,11 @@ using global::System.Diagnostics;
           
           public global::CamIL.Variant x2;
           
-          public Pexp_constraint_OF_expression_desc () : base(((int) 18))  { this.size = 0; }
+          public Pexp_constraint_OF_expression_desc () : base(18)  { this.size = 0; }
           
           public Pexp_constraint_OF_expression_desc (Parsetree.expression x0,
                                                      global::CamIL.Variant x1,
-                                                     global::CamIL.Variant x2) : base(((int) 18)) { this.size = 3; this.x0 = x0; this.x1 = x1; this.x2 = x2; }
+                                                     global::CamIL.Variant x2) : base(18) { this.size = 3; this.x0 = x0; this.x1 = x1; this.x2 = x2; }
           
           public override int compare(global::CamIL.Variant o) {
             { Pexp_constraint_OF_expression_desc o1 = ((Pexp_constraint_OF_expression_desc) o);
@@ -822,10 +822,10 @@ using global::System.Diagnostics;
           
           public Parsetree.expression x1;
           
-          public Pexp_when_OF_expression_desc () : base(((int) 19))  { this.size = 0; }
+          public Pexp_when_OF_expression_desc () : base(19)  { this.size = 0; }
           
           public Pexp_when_OF_expression_desc (Parsetree.expression x0,
-                                               Parsetree.expression x1) : base(((int) 19)) { this.size = 2; this.x0 = x0; this.x1 = x1; }
+                                               Parsetree.expression x1) : base(19) { this.size = 2; this.x0 = x0; this.x1 = x1; }
           
           public override int compare(global::CamIL.Variant o) {
             { Pexp_when_OF_expression_desc o1 = ((Pexp_when_OF_expression_desc) o);
@@ -857,9 +857,9 @@ using global::System.Diagnostics;
           
           public char[] x1;
           
-          public Pexp_send_OF_expression_desc () : base(((int) 20))  { this.size = 0; }
+          public Pexp_send_OF_expression_desc () : base(20)  { this.size = 0; }
           
-          public Pexp_send_OF_expression_desc (Parsetree.expression x0, char[] x1) : base(((int) 20)) { this.size = 2; this.x0 = x0; this.x1 = x1; }
+          public Pexp_send_OF_expression_desc (Parsetree.expression x0, char[] x1) : base(20) { this.size = 2; this.x0 = x0; this.x1 = x1; }
           
           public override int compare(global::CamIL.Variant o) {
             { Pexp_send_OF_expression_desc o1 = ((Pexp_send_OF_expression_desc) o);
@@ -892,9 +892,9 @@ using global::System.Diagnostics;
           {
           public global::CamIL.Variant x0;
           
-          public Pexp_new_OF_expression_desc () : base(((int) 21))  { this.size = 0; }
+          public Pexp_new_OF_expression_desc () : base(21)  { this.size = 0; }
           
-          public Pexp_new_OF_expression_desc (global::CamIL.Variant x0) : base(((int) 21)) { this.size = 1; this.x0 = x0; }
+          public Pexp_new_OF_expression_desc (global::CamIL.Variant x0) : base(21) { this.size = 1; this.x0 = x0; }
           
           public override int compare(global::CamIL.Variant o) {
             {

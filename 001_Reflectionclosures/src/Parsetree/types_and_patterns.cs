@@ -157,7 +157,7 @@ public class Ptyp_alias_OF_core_type_desc : CamIL.Variant {
     Ptyp_alias_OF_core_type_desc arg0_ = (Ptyp_alias_OF_core_type_desc)A_0;
     int n;
     // x0 is a record, so it is compared with the record compare rather than vcompare.
-    if ((n = x0.compare((CamIL.Record)arg0_.x0)) == 0) {
+    if ((n = x0.compare(arg0_.x0)) == 0) {
       return CamIL.Compare.compare(x1, arg0_.x1);
     } else {
       return n;
@@ -200,15 +200,11 @@ public class Ptyp_variant_OF_core_type_desc : CamIL.Variant {
 // The two flags are compared as false < true. When they differ and this flag is false, the result
 // is -1. When this flag is true, control falls through to the return 1 below. x2 is compared only
 // when the flags match.
-bool tmp1=x1;
-bool tmp2; bool arg0_2_ = arg0_.x1;
-if (tmp1 != (tmp2=arg0_2_))
+if (x1 != arg0_.x1)
 {
-  bool r1=tmp1;
-  bool r2=tmp2;
-  // If the flags differ, r1 <= r2 can only hold when r1 is false and r2 is true, so this returns
-  // -1 exactly in that case.
-  if ((r1 ? 1 : 0) <= (r2 ? 1 : 0)) return -1;
+  // If the flags differ, x1 <= arg0_.x1 can only hold when x1 is false and arg0_.x1 is true, so
+  // this returns -1 exactly in that case.
+  if ((x1 ? 1 : 0) <= (arg0_.x1 ? 1 : 0)) return -1;
 } else
 {
   return (x2.vcompare(arg0_.x2));
@@ -256,7 +252,7 @@ public class Ptyp_poly_OF_core_type_desc : CamIL.Variant {
     Ptyp_poly_OF_core_type_desc arg0_ = (Ptyp_poly_OF_core_type_desc)A_0;
     int n;
     if ((n = x0.vcompare(arg0_.x0)) == 0) {
-      return (x1.compare((CamIL.Record)arg0_.x1));
+      return (x1.compare(arg0_.x1));
     } else {
       return n;
     }
@@ -298,7 +294,7 @@ public class core_field_type : CamIL.Record {
   int n;
   if ((n = pfield_desc.vcompare(arg0_.pfield_desc)) == 0) {
     // Location is compared last, so two fields with equal descriptions order by their position.
-    return (pfield_loc.compare((CamIL.Record)arg0_.pfield_loc));
+    return (pfield_loc.compare(arg0_.pfield_loc));
   } else {
     return n;
   };
@@ -318,8 +314,8 @@ public class core_field_type : CamIL.Record {
     return new core_field_type(pfield_desc, pfield_loc);
   }
   public override int hashcode() {
-    // The location is hashed through the CamIL.Record hashcode, matching how equals treats it.
-    return System.Math.Abs((0 * 19 + pfield_desc.hashcode()) * 19 + ((CamIL.Record)pfield_loc).hashcode());
+    // The location is hashed too, matching how equals treats it.
+    return System.Math.Abs((0 * 19 + pfield_desc.hashcode()) * 19 + pfield_loc.hashcode());
   }
 
 }
@@ -343,7 +339,7 @@ public class Pfield_OF_core_field_desc : CamIL.Variant {
     Pfield_OF_core_field_desc arg0_ = (Pfield_OF_core_field_desc)A_0;
     int n;
     if ((n = CamIL.Compare.compare(x0, arg0_.x0)) == 0) {
-      return (x1.compare((CamIL.Record)arg0_.x1));
+      return (x1.compare(arg0_.x1));
     } else {
       return n;
     }
@@ -387,14 +383,10 @@ public class Rtag_OF_row_field : CamIL.Variant {
     if ((n = CamIL.Compare.compare(x0, arg0_.x0)) == 0) {
 // This uses the same false < true ordering as the Ptyp_variant comparison. The tag text x0 decides
 // first, then the flag, then x2.
-bool tmp1=x1;
-bool tmp2; bool arg0_1_ = arg0_.x1;
-if (tmp1 != (tmp2=arg0_1_))
+if (x1 != arg0_.x1)
 {
-  bool r1=tmp1;
-  bool r2=tmp2;
   // This returns -1 only when this flag is false and the other is true.
-  if ((r1 ? 1 : 0) <= (r2 ? 1 : 0)) return -1;
+  if ((x1 ? 1 : 0) <= (arg0_.x1 ? 1 : 0)) return -1;
 } else
 {
   return (x2.vcompare(arg0_.x2));
@@ -435,7 +427,7 @@ public class Rinherit_OF_row_field : CamIL.Variant {
   public core_type x0;
   public override int compare(CamIL.Variant A_0) {
     Rinherit_OF_row_field arg0_ = (Rinherit_OF_row_field)A_0;
-    return (x0.compare((CamIL.Record)arg0_.x0));
+    return (x0.compare(arg0_.x0));
   }
   public override bool equals(CamIL.Variant A_0) {
     Rinherit_OF_row_field arg0_ = (Rinherit_OF_row_field)A_0;
@@ -482,18 +474,16 @@ public class class_infos : CamIL.Record {
   // result.
   if (pci_virt != arg0_.pci_virt)
   {
-    int r1=pci_virt;
-    int r2=arg0_.pci_virt;
     // A smaller pci_virt gives -1. A larger one falls through to the return 1 after the else
     // block.
-    if (r1 <= r2) return -1;
+    if (pci_virt <= arg0_.pci_virt) return -1;
   } else
   {
     if ((n = CamIL.Compare.compare(pci_params, arg0_.pci_params)) == 0) {
       if ((n = CamIL.Compare.compare(pci_name, arg0_.pci_name)) == 0) {
         if ((n = CamIL.Compare.compare(pci_expr, arg0_.pci_expr)) == 0) {
           if ((n = pci_variance.vcompare(arg0_.pci_variance)) == 0) {
-            return (pci_loc.compare((CamIL.Record)arg0_.pci_loc));
+            return (pci_loc.compare(arg0_.pci_loc));
           } else {
             return n;
           }
@@ -529,8 +519,8 @@ public class class_infos : CamIL.Record {
     // The hash covers the same six fields that equals tests, so equal records hash alike. Each
     // step multiplies by 19 and adds the next field, wrapping on int overflow in the default
     // unchecked context. For example, field hashes 1, 2, 3, 4, 5, 6 give
-    // ((((1*19+2)*19+3)*19+4)*19+5)*19+6 = 806,100.
-    return System.Math.Abs((((((0 * 19 + pci_virt) * 19 + CamIL.Hash.HashCode(pci_params)) * 19 + CamIL.Hash.HashCode(pci_name)) * 19 + CamIL.Hash.HashCode(pci_expr)) * 19 + pci_variance.hashcode()) * 19 + ((CamIL.Record)pci_loc).hashcode());
+    // ((((1*19+2)*19+3)*19+4)*19+5)*19+6 = 2,758,863.
+    return System.Math.Abs((((((0 * 19 + pci_virt) * 19 + CamIL.Hash.HashCode(pci_params)) * 19 + CamIL.Hash.HashCode(pci_name)) * 19 + CamIL.Hash.HashCode(pci_expr)) * 19 + pci_variance.hashcode()) * 19 + pci_loc.hashcode());
   }
 
 }
@@ -553,7 +543,7 @@ public class pattern : CamIL.Record {
   pattern arg0_ = (pattern)A_0;
   int n;
   if ((n = ppat_desc.vcompare(arg0_.ppat_desc)) == 0) {
-    return (ppat_loc.compare((CamIL.Record)arg0_.ppat_loc));
+    return (ppat_loc.compare(arg0_.ppat_loc));
   } else {
     return n;
   };
@@ -575,7 +565,7 @@ public class pattern : CamIL.Record {
   public override int hashcode() {
     // The location takes part in the hash just as in equals. Two patterns with equal descriptions
     // at different locations are therefore unequal and usually hash differently.
-    return System.Math.Abs((0 * 19 + ppat_desc.hashcode()) * 19 + ((CamIL.Record)ppat_loc).hashcode());
+    return System.Math.Abs((0 * 19 + ppat_desc.hashcode()) * 19 + ppat_loc.hashcode());
   }
 
 }
@@ -631,7 +621,7 @@ public class Ppat_alias_OF_pattern_desc : CamIL.Variant {
   public override int compare(CamIL.Variant A_0) {
     Ppat_alias_OF_pattern_desc arg0_ = (Ppat_alias_OF_pattern_desc)A_0;
     int n;
-    if ((n = x0.compare((CamIL.Record)arg0_.x0)) == 0) {
+    if ((n = x0.compare(arg0_.x0)) == 0) {
       return CamIL.Compare.compare(x1, arg0_.x1);
     } else {
       return n;
@@ -741,13 +731,9 @@ public class Ppat_construct_OF_pattern_desc : CamIL.Variant {
       if ((n = x1.vcompare(arg0_.x1)) == 0) {
 // The flag is the last field, so equal flags end the comparison with 0 rather than comparing
 // anything further. Differing flags order false before true.
-bool tmp1=x2;
-bool tmp2; bool arg0_2_ = arg0_.x2;
-if (tmp1 != (tmp2=arg0_2_))
+if (x2 != arg0_.x2)
 {
-  bool r1=tmp1;
-  bool r2=tmp2;
-  if ((r1 ? 1 : 0) <= (r2 ? 1 : 0)) return -1;
+  if ((x2 ? 1 : 0) <= (arg0_.x2 ? 1 : 0)) return -1;
 } else
 {
   return 0;
@@ -898,8 +884,8 @@ public class Ppat_or_OF_pattern_desc : CamIL.Variant {
   public override int compare(CamIL.Variant A_0) {
     Ppat_or_OF_pattern_desc arg0_ = (Ppat_or_OF_pattern_desc)A_0;
     int n;
-    if ((n = x0.compare((CamIL.Record)arg0_.x0)) == 0) {
-      return (x1.compare((CamIL.Record)arg0_.x1));
+    if ((n = x0.compare(arg0_.x0)) == 0) {
+      return (x1.compare(arg0_.x1));
     } else {
       return n;
     }
@@ -939,8 +925,8 @@ public class Ppat_constraint_OF_pattern_desc : CamIL.Variant {
   public override int compare(CamIL.Variant A_0) {
     Ppat_constraint_OF_pattern_desc arg0_ = (Ppat_constraint_OF_pattern_desc)A_0;
     int n;
-    if ((n = x0.compare((CamIL.Record)arg0_.x0)) == 0) {
-      return (x1.compare((CamIL.Record)arg0_.x1));
+    if ((n = x0.compare(arg0_.x0)) == 0) {
+      return (x1.compare(arg0_.x1));
     } else {
       return n;
     }
