@@ -161,7 +161,7 @@ namespace Reflection {
       Array.Copy(arrays, 0, global, 260, arrays.Length);
 
       // The OpCodes getters (slots 120..170) and setters (slots 180..230), one pair per name in opcodes.
-      int op = L("_get_cts_cOpCode");
+      int get_cts_cOpCode = L("_get_cts_cOpCode");
       Type oc = typeof(OpCodes);
       Func<int, FieldInfo> f = i => oc.GetField(opcodes[i]);
       Closure[] getters = {
@@ -180,20 +180,20 @@ namespace Reflection {
         _fun_410(oc, f(49)), new _fun_412(oc, f(50))
       };
       Closure[] setters = {
-        new _fun_223(oc, f(0), op), new _fun_225(oc, f(1), op), new _fun_227(oc, f(2), op), new _fun_229(oc, f(3),
-        op), new _fun_231(oc, f(4), op), new _fun_233(oc, f(5), op), new _fun_235(oc, f(6), op), new _fun_237(oc,
-        f(7), op), new _fun_239(oc, f(8), op), new _fun_241(oc, f(9), op), new _fun_243(oc, f(10), op), new
-        _fun_245(oc, f(11), op), new _fun_247(oc, f(12), op), new _fun_249(oc, f(13), op), new _fun_251(oc, f(14),
-        op), new _fun_253(oc, f(15), op), new _fun_255(oc, f(16), op), new _fun_257(oc, f(17), op), new _fun_259(oc,
-        f(18), op), new _fun_261(oc, f(19), op), new _fun_263(oc, f(20), op), new _fun_265(oc, f(21), op), new
-        _fun_267(oc, f(22), op), new _fun_269(oc, f(23), op), new _fun_271(oc, f(24), op), new _fun_273(oc, f(25),
-        op), new _fun_275(oc, f(26), op), new _fun_277(oc, f(27), op), new _fun_279(oc, f(28), op), new _fun_281(oc,
-        f(29), op), new _fun_283(oc, f(30), op), new _fun_285(oc, f(31), op), new _fun_287(oc, f(32), op), new
-        _fun_289(oc, f(33), op), new _fun_291(oc, f(34), op), new _fun_293(oc, f(35), op), new _fun_295(oc, f(36),
-        op), new _fun_297(oc, f(37), op), new _fun_299(oc, f(38), op), new _fun_391(oc, f(39), op), new _fun_393(oc,
-        f(40), op), new _fun_395(oc, f(41), op), new _fun_397(oc, f(42), op), new _fun_399(oc, f(43), op), new
-        _fun_401(oc, f(44), op), new _fun_403(oc, f(45), op), new _fun_405(oc, f(46), op), new _fun_407(oc, f(47),
-        op), new _fun_409(oc, f(48), op), new _fun_411(oc, f(49), op), new _fun_413(oc, f(50), op)
+        new _fun_223(oc, f(0), get_cts_cOpCode), new _fun_225(oc, f(1), get_cts_cOpCode), new _fun_227(oc, f(2), get_cts_cOpCode), new _fun_229(oc, f(3),
+        get_cts_cOpCode), new _fun_231(oc, f(4), get_cts_cOpCode), new _fun_233(oc, f(5), get_cts_cOpCode), new _fun_235(oc, f(6), get_cts_cOpCode), new _fun_237(oc,
+        f(7), get_cts_cOpCode), new _fun_239(oc, f(8), get_cts_cOpCode), new _fun_241(oc, f(9), get_cts_cOpCode), new _fun_243(oc, f(10), get_cts_cOpCode), new
+        _fun_245(oc, f(11), get_cts_cOpCode), new _fun_247(oc, f(12), get_cts_cOpCode), new _fun_249(oc, f(13), get_cts_cOpCode), new _fun_251(oc, f(14),
+        get_cts_cOpCode), new _fun_253(oc, f(15), get_cts_cOpCode), new _fun_255(oc, f(16), get_cts_cOpCode), new _fun_257(oc, f(17), get_cts_cOpCode), new _fun_259(oc,
+        f(18), get_cts_cOpCode), new _fun_261(oc, f(19), get_cts_cOpCode), new _fun_263(oc, f(20), get_cts_cOpCode), new _fun_265(oc, f(21), get_cts_cOpCode), new
+        _fun_267(oc, f(22), get_cts_cOpCode), new _fun_269(oc, f(23), get_cts_cOpCode), new _fun_271(oc, f(24), get_cts_cOpCode), new _fun_273(oc, f(25),
+        get_cts_cOpCode), new _fun_275(oc, f(26), get_cts_cOpCode), new _fun_277(oc, f(27), get_cts_cOpCode), new _fun_279(oc, f(28), get_cts_cOpCode), new _fun_281(oc,
+        f(29), get_cts_cOpCode), new _fun_283(oc, f(30), get_cts_cOpCode), new _fun_285(oc, f(31), get_cts_cOpCode), new _fun_287(oc, f(32), get_cts_cOpCode), new
+        _fun_289(oc, f(33), get_cts_cOpCode), new _fun_291(oc, f(34), get_cts_cOpCode), new _fun_293(oc, f(35), get_cts_cOpCode), new _fun_295(oc, f(36),
+        get_cts_cOpCode), new _fun_297(oc, f(37), get_cts_cOpCode), new _fun_299(oc, f(38), get_cts_cOpCode), new _fun_391(oc, f(39), get_cts_cOpCode), new _fun_393(oc,
+        f(40), get_cts_cOpCode), new _fun_395(oc, f(41), get_cts_cOpCode), new _fun_397(oc, f(42), get_cts_cOpCode), new _fun_399(oc, f(43), get_cts_cOpCode), new
+        _fun_401(oc, f(44), get_cts_cOpCode), new _fun_403(oc, f(45), get_cts_cOpCode), new _fun_405(oc, f(46), get_cts_cOpCode), new _fun_407(oc, f(47),
+        get_cts_cOpCode), new _fun_409(oc, f(48), get_cts_cOpCode), new _fun_411(oc, f(49), get_cts_cOpCode), new _fun_413(oc, f(50), get_cts_cOpCode)
       };
       Array.Copy(getters, 0, global, 120, getters.Length);
       Array.Copy(setters, 0, global, 180, setters.Length);

@@ -9,8 +9,9 @@ namespace Reflection {
         public partial class _method_invoke_member_0 : PappClosure {
 
             /// <summary>
-            /// A closure over a wrapper method with arity 5, set through base(5). The int fields
-            /// are slot indices into the wrapper's object array.
+            /// A closure over a wrapper method with arity 5, set through base(5).
+            /// __mid_invoke_member and cts_ref are slot indices into the wrapper's object array;
+            /// the int fields _method_invoke_member_0_field_1.._field_4 are method labels.
             /// </summary>
             public object[] _method_invoke_member_0_field = null;
 
@@ -55,8 +56,8 @@ namespace Reflection {
             /// <summary>
             /// The arguments are stored in args. Entry 0 is the wrapper's slot array. Entry 1 is a
             /// value converted to char[] as the member name. Entry 2 is a CamIL.Variant. Entries 3
-            /// and 4 are object arrays. The final argument A_0 is also an object array. All casts
-            /// are unchecked, so a value of the wrong shape throws InvalidCastException.
+            /// and 4 are object arrays. The final argument A_0 is also an object array. The casts
+            /// are not guarded, so a value of the wrong shape throws InvalidCastException.
             /// </summary>
             public override object apply(object A_0) {
                 if (nargs != 5) {
@@ -218,7 +219,7 @@ namespace Reflection {
             /// char[].
             /// </summary>
             public static char[] exec(object[] obj,object param,_method_get_full_name_0 env) {
-                return CamIL.Jacare.string_from_cts(CamIL.String.string_of_object(((object)CamIL.Jacare.call_object_method((object)obj[env.cts_ref],(System.Reflection.MethodInfo)obj[env.__mid_get_full_name],new object[] {0})))).ToString().ToCharArray();
+                return CamIL.Jacare.string_from_cts(CamIL.String.string_of_object(CamIL.Jacare.call_object_method(obj[env.cts_ref],(System.Reflection.MethodInfo)obj[env.__mid_get_full_name],new object[] {0}))).ToString().ToCharArray();
 
             }
 
@@ -265,7 +266,7 @@ namespace Reflection {
             /// argument is 0.
             /// </summary>
             public static char[] exec(object[] obj,object param,_method_get_assembly_qualified_name_0 env) {
-                return CamIL.Jacare.string_from_cts(CamIL.String.string_of_object(((object)CamIL.Jacare.call_object_method((object)obj[env.cts_ref],(System.Reflection.MethodInfo)obj[env.__mid_get_assembly_qualified_name],new object[] {0})))).ToString().ToCharArray();
+                return CamIL.Jacare.string_from_cts(CamIL.String.string_of_object(CamIL.Jacare.call_object_method(obj[env.cts_ref],(System.Reflection.MethodInfo)obj[env.__mid_get_assembly_qualified_name],new object[] {0}))).ToString().ToCharArray();
 
             }
 
@@ -295,7 +296,7 @@ namespace Reflection {
             }
 
             public static object exec(object[] obj,_method__get_cts_cTypeBuilder env) {
-                return ((object)obj[env.cts_ref]);
+                return obj[env.cts_ref];
             }
 
             public override object apply(object A_0) {
@@ -319,7 +320,7 @@ namespace Reflection {
             }
 
             public static object exec(object[] obj,_method__get_cts_cType_0 env) {
-                return ((object)obj[env.cts_ref]);
+                return obj[env.cts_ref];
             }
 
             public override object apply(object A_0) {
@@ -439,15 +440,13 @@ namespace Reflection {
                 // A null builder is rejected here. The raised value is an array of the exception
                 // tag held at index 1 of CtsHierarchy.Top.global, the expected .NET type name as a
                 // char[], and the int 0.
-                if (Jacare.closures._is_null.exec(((object)cts_ref))) {
+                if (Jacare.closures._is_null.exec(cts_ref)) {
 
-                    object exnTag = (object)((object[])CtsHierarchy.Top.global)[1];
+                    object exnTag = CtsHierarchy.Top.global[1];
 
                     char[] typeName = "System.Reflection.Emit.TypeBuilder".ToCharArray();
 
-                    int code = 0;
-
-                    CamIL.Exception.raise(new object[] { exnTag,typeName,((object)(code)) });
+                    CamIL.Exception.raise(new object[] { exnTag,typeName,0 });
 
                 }
 
@@ -455,43 +454,36 @@ namespace Reflection {
                 // and every method slot are filled, obj_init runs, and only then does
                 // _run_initializers_opt run. Anything that obj_init or the initializers read from
                 // these slots is therefore already set.
-                object created = ((object)CamlinternalOO.closures._create_object_opt.exec(((object)self),((CamlinternalOO.table)env.@class)));
+                object[] created = CamlinternalOO.closures._create_object_opt.exec(self,env.@class);
 
-                object[] slots = ((object[])created);
+                created[env.cts_ref] = cts_ref;
 
-                slots[env.cts_ref] = ((object)cts_ref);
+                created[env.__mid_get_assembly_qualified_name_0] = env.__mid_get_assembly_qualified_name;
 
-                slots[env.__mid_get_assembly_qualified_name_0] = ((object)env.__mid_get_assembly_qualified_name);
+                created[env.__mid_get_full_name_0] = env.__mid_get_full_name;
 
-                slots[env.__mid_get_full_name_0] = ((object)env.__mid_get_full_name);
+                created[env.__mid_get_field_0] = env.__mid_get_field;
 
-                slots[env.__mid_get_field_0] = ((object)env.__mid_get_field);
+                created[env.__mid_get_method_0] = env.__mid_get_method;
 
-                slots[env.__mid_get_method_0] = ((object)env.__mid_get_method);
+                created[env.__mid_get_constructor_0] = env.__mid_get_constructor;
 
-                slots[env.__mid_get_constructor_0] = ((object)env.__mid_get_constructor);
+                created[env.__mid_invoke_member_0] = env.__mid_invoke_member;
 
-                slots[env.__mid_invoke_member_0] = ((object)env.__mid_invoke_member);
+                created[env.__mid_create_type_0] = env.__mid_create_type;
 
-                slots[env.__mid_create_type_0] = ((object)env.__mid_create_type);
+                created[env.__mid_define_method_0] = env.__mid_define_method;
 
-                slots[env.__mid_define_method_0] = ((object)env.__mid_define_method);
+                created[env.__mid_define_constructor_0] = env.__mid_define_constructor;
 
-                slots[env.__mid_define_constructor_0] = ((object)env.__mid_define_constructor);
-
-                slots[env.__mid_define_field_0] = ((object)env.__mid_define_field);
-
-                object init = ((object)env.obj_init);
+                created[env.__mid_define_field_0] = env.__mid_define_field;
 
                 // obj_init is cast to CtsHierarchy.closures._fun. Passing any other closure type
                 // here fails with an InvalidCastException.
-                CtsHierarchy.closures._fun.exec(((object)created),((object)cts_ref),((CtsHierarchy.closures._fun)init));
+                CtsHierarchy.closures._fun.exec(created,cts_ref,((CtsHierarchy.closures._fun)env.obj_init));
 
-                object result = ((object)CamlinternalOO.closures._run_initializers_opt.exec(((object)self),((object)created),((CamlinternalOO.table)env.@class)));
-
-                // The result of _run_initializers_opt, not created, is what gets returned, and it
-                // must be an object[].
-                return ((object[])result);
+                // The result of _run_initializers_opt, not created, is what gets returned.
+                return CamlinternalOO.closures._run_initializers_opt.exec(self,created,env.@class);
 
             }
 
@@ -516,7 +508,7 @@ namespace Reflection {
         public partial class _class_init_15 : Closure {
 
             /// <summary>
-            /// Holds the capsules and the method label or slot indices used to set up the
+            /// Holds the capsules and the method labels used to set up the
             /// TypeBuilder class table. exec receives the table as A_0, so A_0 must be a
             /// CamlinternalOO.table.
             /// </summary>
@@ -689,7 +681,7 @@ namespace Reflection {
             }
 
             public static object exec(object[] obj,_method__get_cts_cConstructorBuilder env) {
-                return ((object)obj[env.cts_ref]);
+                return obj[env.cts_ref];
             }
 
             public override object apply(object A_0) {
@@ -712,7 +704,7 @@ namespace Reflection {
             }
 
             public static object exec(object[] obj,_method__get_cts_cConstructorInfo_0 env) {
-                return ((object)obj[env.cts_ref]);
+                return obj[env.cts_ref];
             }
 
             public override object apply(object A_0) {
@@ -762,35 +754,27 @@ namespace Reflection {
             /// 0.
             /// </summary>
             public static object[] exec(object self,object cts_ref,_fun_65 env) {
-                if (Jacare.closures._is_null.exec(((object)cts_ref))) {
+                if (Jacare.closures._is_null.exec(cts_ref)) {
 
-                    object exnTag = (object)((object[])CtsHierarchy.Top.global)[1];
+                    object exnTag = CtsHierarchy.Top.global[1];
 
                     char[] typeName = "System.Reflection.Emit.ConstructorBuilder".ToCharArray();
 
-                    int code = 0;
-
-                    CamIL.Exception.raise(new object[] { exnTag,typeName,((object)(code)) });
+                    CamIL.Exception.raise(new object[] { exnTag,typeName,0 });
 
                 }
 
                 // Slots are filled before obj_init and the initializers run, so that they see the
                 // stored builder.
-                object created = ((object)CamlinternalOO.closures._create_object_opt.exec(((object)self),((CamlinternalOO.table)env.@class)));
+                object[] created = CamlinternalOO.closures._create_object_opt.exec(self,env.@class);
 
-                object[] slots = ((object[])created);
+                created[env.cts_ref] = cts_ref;
 
-                slots[env.cts_ref] = ((object)cts_ref);
+                created[env.__mid_get_il_generator_0] = env.__mid_get_il_generator;
 
-                slots[env.__mid_get_il_generator_0] = ((object)env.__mid_get_il_generator);
+                CtsHierarchy.closures._fun.exec(created,cts_ref,((CtsHierarchy.closures._fun)env.obj_init));
 
-                object init = ((object)env.obj_init);
-
-                CtsHierarchy.closures._fun.exec(((object)created),((object)cts_ref),((CtsHierarchy.closures._fun)init));
-
-                object result = ((object)CamlinternalOO.closures._run_initializers_opt.exec(((object)self),((object)created),((CamlinternalOO.table)env.@class)));
-
-                return ((object[])result);
+                return CamlinternalOO.closures._run_initializers_opt.exec(self,created,env.@class);
 
             }
 
@@ -880,7 +864,7 @@ namespace Reflection {
             }
 
             public static object exec(object[] obj,_method__get_cts_cMethodBuilder env) {
-                return ((object)obj[env.cts_ref]);
+                return obj[env.cts_ref];
             }
 
             public override object apply(object A_0) {
@@ -903,7 +887,7 @@ namespace Reflection {
             }
 
             public static object exec(object[] obj,_method__get_cts_cMethodInfo_0 env) {
-                return ((object)obj[env.cts_ref]);
+                return obj[env.cts_ref];
             }
 
             public override object apply(object A_0) {
@@ -951,35 +935,27 @@ namespace Reflection {
             /// 0. Nothing is allocated before the check.
             /// </summary>
             public static object[] exec(object self,object cts_ref,_fun_66 env) {
-                if (Jacare.closures._is_null.exec(((object)cts_ref))) {
+                if (Jacare.closures._is_null.exec(cts_ref)) {
 
-                    object exnTag = (object)((object[])CtsHierarchy.Top.global)[1];
+                    object exnTag = CtsHierarchy.Top.global[1];
 
                     char[] typeName = "System.Reflection.Emit.MethodBuilder".ToCharArray();
 
-                    int code = 0;
-
-                    CamIL.Exception.raise(new object[] { exnTag,typeName,((object)(code)) });
+                    CamIL.Exception.raise(new object[] { exnTag,typeName,0 });
 
                 }
 
                 // The stored builder and the IL generator slot are set before obj_init and
                 // _run_initializers_opt run.
-                object created = ((object)CamlinternalOO.closures._create_object_opt.exec(((object)self),((CamlinternalOO.table)env.@class)));
+                object[] created = CamlinternalOO.closures._create_object_opt.exec(self,env.@class);
 
-                object[] slots = ((object[])created);
+                created[env.cts_ref] = cts_ref;
 
-                slots[env.cts_ref] = ((object)cts_ref);
+                created[env.__mid_get_il_generator_0] = env.__mid_get_il_generator;
 
-                slots[env.__mid_get_il_generator_0] = ((object)env.__mid_get_il_generator);
+                CtsHierarchy.closures._fun.exec(created,cts_ref,((CtsHierarchy.closures._fun)env.obj_init));
 
-                object init = ((object)env.obj_init);
-
-                CtsHierarchy.closures._fun.exec(((object)created),((object)cts_ref),((CtsHierarchy.closures._fun)init));
-
-                object result = ((object)CamlinternalOO.closures._run_initializers_opt.exec(((object)self),((object)created),((CamlinternalOO.table)env.@class)));
-
-                return ((object[])result);
+                return CamlinternalOO.closures._run_initializers_opt.exec(self,created,env.@class);
 
             }
 
@@ -1036,7 +1012,7 @@ namespace Reflection {
             }
 
             public static object exec(object[] obj,_method__get_cts_cFieldBuilder env) {
-                return ((object)obj[env.cts_ref]);
+                return obj[env.cts_ref];
             }
 
             public override object apply(object A_0) {
@@ -1059,7 +1035,7 @@ namespace Reflection {
             }
 
             public static object exec(object[] obj,_method__get_cts_cFieldInfo_0 env) {
-                return ((object)obj[env.cts_ref]);
+                return obj[env.cts_ref];
             }
 
             public override object apply(object A_0) {
@@ -1098,33 +1074,25 @@ namespace Reflection {
             /// Null raises with the type name "System.Reflection.Emit.FieldBuilder" and the code 0.
             /// </summary>
             public static object[] exec(object self,object cts_ref,_fun_67 env) {
-                if (Jacare.closures._is_null.exec(((object)cts_ref))) {
+                if (Jacare.closures._is_null.exec(cts_ref)) {
 
-                    object exnTag = (object)((object[])CtsHierarchy.Top.global)[1];
+                    object exnTag = CtsHierarchy.Top.global[1];
 
                     char[] typeName = "System.Reflection.Emit.FieldBuilder".ToCharArray();
 
-                    int code = 0;
-
-                    CamIL.Exception.raise(new object[] { exnTag,typeName,((object)(code)) });
+                    CamIL.Exception.raise(new object[] { exnTag,typeName,0 });
 
                 }
 
                 // The wrapped object is stored before obj_init runs, because obj_init receives
                 // both the new object and cts_ref.
-                object created = ((object)CamlinternalOO.closures._create_object_opt.exec(((object)self),((CamlinternalOO.table)env.@class)));
+                object[] created = CamlinternalOO.closures._create_object_opt.exec(self,env.@class);
 
-                object[] slots = ((object[])created);
+                created[env.cts_ref] = cts_ref;
 
-                slots[env.cts_ref] = ((object)cts_ref);
+                CtsHierarchy.closures._fun.exec(created,cts_ref,((CtsHierarchy.closures._fun)env.obj_init));
 
-                object init = ((object)env.obj_init);
-
-                CtsHierarchy.closures._fun.exec(((object)created),((object)cts_ref),((CtsHierarchy.closures._fun)init));
-
-                object result = ((object)CamlinternalOO.closures._run_initializers_opt.exec(((object)self),((object)created),((CamlinternalOO.table)env.@class)));
-
-                return ((object[])result);
+                return CamlinternalOO.closures._run_initializers_opt.exec(self,created,env.@class);
 
             }
 
@@ -1173,7 +1141,7 @@ namespace Reflection {
             }
 
             public static object exec(object[] obj,_method__get_cts_cLocalBuilder env) {
-                return ((object)obj[env.cts_ref]);
+                return obj[env.cts_ref];
             }
 
             public override object apply(object A_0) {
@@ -1212,33 +1180,25 @@ namespace Reflection {
             /// Null raises with the type name "System.Reflection.Emit.LocalBuilder" and the code 0.
             /// </summary>
             public static object[] exec(object self,object cts_ref,_fun_68 env) {
-                if (Jacare.closures._is_null.exec(((object)cts_ref))) {
+                if (Jacare.closures._is_null.exec(cts_ref)) {
 
-                    object exnTag = (object)((object[])CtsHierarchy.Top.global)[1];
+                    object exnTag = CtsHierarchy.Top.global[1];
 
                     char[] typeName = "System.Reflection.Emit.LocalBuilder".ToCharArray();
 
-                    int code = 0;
-
-                    CamIL.Exception.raise(new object[] { exnTag,typeName,((object)(code)) });
+                    CamIL.Exception.raise(new object[] { exnTag,typeName,0 });
 
                 }
 
                 // The creation order is the same as in the other builders: allocate, store the
                 // object, run obj_init, then run the initializers, and return their result.
-                object created = ((object)CamlinternalOO.closures._create_object_opt.exec(((object)self),((CamlinternalOO.table)env.@class)));
+                object[] created = CamlinternalOO.closures._create_object_opt.exec(self,env.@class);
 
-                object[] slots = ((object[])created);
+                created[env.cts_ref] = cts_ref;
 
-                slots[env.cts_ref] = ((object)cts_ref);
+                CtsHierarchy.closures._fun.exec(created,cts_ref,((CtsHierarchy.closures._fun)env.obj_init));
 
-                object init = ((object)env.obj_init);
-
-                CtsHierarchy.closures._fun.exec(((object)created),((object)cts_ref),((CtsHierarchy.closures._fun)init));
-
-                object result = ((object)CamlinternalOO.closures._run_initializers_opt.exec(((object)self),((object)created),((CamlinternalOO.table)env.@class)));
-
-                return ((object[])result);
+                return CamlinternalOO.closures._run_initializers_opt.exec(self,created,env.@class);
 
             }
 
@@ -1284,7 +1244,7 @@ namespace Reflection {
             }
 
             public static object exec(object[] obj,_method__get_cts_cCustomAttributeBuilder env) {
-                return ((object)obj[env.cts_ref]);
+                return obj[env.cts_ref];
             }
 
             public override object apply(object A_0) {

@@ -29,8 +29,8 @@ namespace Reflection.closures {
     }
     public static object[] exec(object self, object cts_ref, _fun_42 env) {
       if (Jacare.closures._is_null.exec(cts_ref))
-        CamIL.Exception.raise(new object[] { ((object[])CtsHierarchy.Top.global)[1], "System.Object".ToCharArray(), 0 });
-      object[] res = (object[])_create_object_opt.exec(self, env.@class);
+        CamIL.Exception.raise(new object[] { CtsHierarchy.Top.global[1], "System.Object".ToCharArray(), 0 });
+      object[] res = _create_object_opt.exec(self, env.@class);
       res[env.cts_ref] = cts_ref;
       CtsHierarchy.closures._fun.exec(res, cts_ref, (CtsHierarchy.closures._fun)env.obj_init);
       return _run_initializers_opt.exec(self, res, env.@class);
@@ -115,8 +115,8 @@ namespace Reflection.closures {
     }
     public static object[] exec(object self, object cts_ref, _fun_43 env) {
       if (Jacare.closures._is_null.exec(cts_ref))
-        CamIL.Exception.raise(new object[] { ((object[])CtsHierarchy.Top.global)[1], "System.AppDomain".ToCharArray(), 0 });
-      object[] res = (object[])_create_object_opt.exec(self, env.@class);
+        CamIL.Exception.raise(new object[] { CtsHierarchy.Top.global[1], "System.AppDomain".ToCharArray(), 0 });
+      object[] res = _create_object_opt.exec(self, env.@class);
       res[env.cts_ref] = cts_ref;
       res[env.__mid_define_dynamic_assembly_0] = env.__mid_define_dynamic_assembly;
       CtsHierarchy.closures._fun.exec(res, cts_ref, (CtsHierarchy.closures._fun)env.obj_init);
@@ -145,11 +145,10 @@ namespace Reflection.closures {
     public static object exec(CamlinternalOO.table t, _class_init_cAppDomain env) {
       Closure obj_init = _inherits.exec(t, (object[])CtsHierarchy.Top.global[0]);
       int cts_ref = _new_variable.exec(t);
-      int mid = _new_variable.exec(t);
+      int mid_define_dynamic_assembly = _new_variable.exec(t);
       _set_method.exec(t, env._get_cts_cAppDomain, new _method__get_cts_cAppDomain(cts_ref));
-      _set_method.exec(t, env.define_dynamic_assembly, new _method_define_dynamic_assembly(env._capsule_cAssemblyBuilder, mid, cts_ref, env._get_cts_cAssemblyName, env._get_cts_cAssemblyBuilderAccess));
-      MethodInfo define = typeof(AppDomain).GetMethod("DefineDynamicAssembly", new[] { typeof(AssemblyName), typeof(System.Reflection.Emit.AssemblyBuilderAccess) });
-      return new _fun_43(define, mid, cts_ref, t, obj_init);
+      _set_method.exec(t, env.define_dynamic_assembly, new _method_define_dynamic_assembly(env._capsule_cAssemblyBuilder, mid_define_dynamic_assembly, cts_ref, env._get_cts_cAssemblyName, env._get_cts_cAssemblyBuilderAccess));
+      return new _fun_43(typeof(AppDomain).GetMethod("DefineDynamicAssembly", new[] { typeof(AssemblyName), typeof(System.Reflection.Emit.AssemblyBuilderAccess) }), mid_define_dynamic_assembly, cts_ref, t, obj_init);
     }
     public override object apply(object A_0) { return exec((CamlinternalOO.table)A_0, this); }
   }

@@ -31,15 +31,15 @@ namespace Reflection {
    /// </summary>
    public static object[] exec(object self, object cts_ref, _fun_53 env) {
     if (_is_null.exec(cts_ref)) {
-     CamIL.Exception.raise(new object[] { ((object[])CtsHierarchy.Top.@global)[ 1 ], "System.Reflection.FieldInfo".ToCharArray(), 0 });
+     CamIL.Exception.raise(new object[] { CtsHierarchy.Top.@global[ 1 ], "System.Reflection.FieldInfo".ToCharArray(), 0 });
     }
     // The slot is written only after the object is created from the class table, and before
     // obj_init runs, so initializers can already read the wrapped reference.
-    var instance = (object[])(object)CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
+    var instance = CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
     // cts_ref is a slot index into the instance array, fixed when the class was initialised; the
     // same index is read back by the _get_cts_ accessor.
     instance[ env.cts_ref ] = cts_ref;
-    _fun.exec(instance, cts_ref, (_fun)(object)env.obj_init);
+    _fun.exec(instance, cts_ref, (_fun)env.obj_init);
     // Initializers run last, after the reference and obj_init have both been applied, and their
     // result is the finished instance.
     return CamlinternalOO.closures._run_initializers_opt.exec(self, instance, env.@class);
@@ -95,11 +95,11 @@ namespace Reflection {
    public static object[] exec(object self, object cts_ref, _fun_54 env) {
     // A null StrongNameKeyPair raises with this type name, before any object is allocated.
     if (_is_null.exec(cts_ref)) {
-     CamIL.Exception.raise(new object[] { ((object[])CtsHierarchy.Top.@global)[ 1 ], "System.Reflection.StrongNameKeyPair".ToCharArray(), 0 });
+     CamIL.Exception.raise(new object[] { CtsHierarchy.Top.@global[ 1 ], "System.Reflection.StrongNameKeyPair".ToCharArray(), 0 });
     }
-    var instance = (object[])(object)CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
+    var instance = CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
     instance[ env.cts_ref ] = cts_ref;
-    _fun.exec(instance, cts_ref, (_fun)(object)env.obj_init);
+    _fun.exec(instance, cts_ref, (_fun)env.obj_init);
     return CamlinternalOO.closures._run_initializers_opt.exec(self, instance, env.@class);
    }
    public override object apply(object arg) {
@@ -145,11 +145,11 @@ namespace Reflection {
    public static object[] exec(object self, object cts_ref, _fun_55 env) {
     // A null Binder raises before an instance exists, so no half-built wrapper escapes.
     if (_is_null.exec(cts_ref)) {
-     CamIL.Exception.raise(new object[] { ((object[])CtsHierarchy.Top.@global)[ 1 ], "System.Reflection.Binder".ToCharArray(), 0 });
+     CamIL.Exception.raise(new object[] { CtsHierarchy.Top.@global[ 1 ], "System.Reflection.Binder".ToCharArray(), 0 });
     }
-    var instance = (object[])(object)CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
+    var instance = CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
     instance[ env.cts_ref ] = cts_ref;
-    _fun.exec(instance, cts_ref, (_fun)(object)env.obj_init);
+    _fun.exec(instance, cts_ref, (_fun)env.obj_init);
     return CamlinternalOO.closures._run_initializers_opt.exec(self, instance, env.@class);
    }
    public override object apply(object arg) {
@@ -227,8 +227,8 @@ namespace Reflection {
    }
   }
   /// <summary>
-  /// Closure for the two-argument define_transient_dynamic_module method; base(1) matches the
-  /// receiving object plus one argument.
+  /// Closure for define_transient_dynamic_module, which takes one name argument; base(1) matches
+  /// the receiving object plus that argument.
   /// </summary>
   [Serializable]
   public partial class _method_define_transient_dynamic_module : PappClosure {
@@ -349,9 +349,9 @@ namespace Reflection {
    /// </summary>
    public static object[] exec(object self, object cts_ref, _fun_56 env) {
     if (_is_null.exec(cts_ref)) {
-     CamIL.Exception.raise(new object[] { ((object[])CtsHierarchy.Top.@global)[ 1 ], "System.Reflection.Emit.AssemblyBuilder".ToCharArray(), 0 });
+     CamIL.Exception.raise(new object[] { CtsHierarchy.Top.@global[ 1 ], "System.Reflection.Emit.AssemblyBuilder".ToCharArray(), 0 });
     }
-    var instance = (object[])(object)CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
+    var instance = CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
     instance[ env.cts_ref ] = cts_ref;
     // The handles must be in place before obj_init runs, because the method closures such as save
     // read them from the instance by index.
@@ -361,7 +361,7 @@ namespace Reflection {
     instance[ env.__mid_save_0 ] = env.__mid_save;
     instance[ env.__mid_set_entrypoint_0 ] = env.__mid_set_entrypoint;
     instance[ env.__mid_set_custom_attribute_0 ] = env.__mid_set_custom_attribute;
-    _fun.exec(instance, cts_ref, (_fun)(object)env.obj_init);
+    _fun.exec(instance, cts_ref, (_fun)env.obj_init);
     return CamlinternalOO.closures._run_initializers_opt.exec(self, instance, env.@class);
    }
    public override object apply(object arg) {
@@ -509,13 +509,13 @@ namespace Reflection {
    /// </summary>
    public static object[] exec(object self, object cts_ref, _fun_59 env) {
     if (_is_null.exec(cts_ref)) {
-     CamIL.Exception.raise(new object[] { ((object[])CtsHierarchy.Top.@global)[ 1 ], "System.Reflection.Emit.ModuleBuilder".ToCharArray(), 0 });
+     CamIL.Exception.raise(new object[] { CtsHierarchy.Top.@global[ 1 ], "System.Reflection.Emit.ModuleBuilder".ToCharArray(), 0 });
     }
-    var instance = (object[])(object)CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
+    var instance = CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
     instance[ env.cts_ref ] = cts_ref;
     instance[ env.__mid_define_type_0 ] = env.__mid_define_type;
     instance[ env.__mid_define_type_extends_0 ] = env.__mid_define_type_extends;
-    _fun.exec(instance, cts_ref, (_fun)(object)env.obj_init);
+    _fun.exec(instance, cts_ref, (_fun)env.obj_init);
     return CamlinternalOO.closures._run_initializers_opt.exec(self, instance, env.@class);
    }
    public override object apply(object arg) {

@@ -7,7 +7,7 @@ using CamlinternalOO.closures;
 namespace Reflection.closures {
   /// <summary>Argument conversions shared by the wrapper methods.</summary>
   internal static class _conv {
-    /// <summary>Folds a flags list (cons cells of enum wrappers) from 0 with a step closure (_fun_57.._fun_63).</summary>
+    /// <summary>Folds a flags list (cons cells of enum wrappers) from 0 with a step closure (_fun_57, _fun_58, _fun_60.._fun_63).</summary>
     public static object fold(Closure step, object l) {
       object acc = 0;
       for (; l is Cons_OF_camil_list; l = ((Cons_OF_camil_list)l).x1) acc = ((Closure)step.apply(acc)).apply(((Cons_OF_camil_list)l).x0);

@@ -13,7 +13,7 @@ namespace Reflection.closures {
       Closure obj_init = _inherits.exec(t, (object[])CtsHierarchy.Top.global[0]);
       int cts_ref = _new_variable.exec(t);
       int mid_invoke_member = _new_variable.exec(t), mid_get_constructor = _new_variable.exec(t), mid_get_method = _new_variable.exec(t),
-          mid_get_field = _new_variable.exec(t), mid_get_full_name = _new_variable.exec(t), mid_get_aqn = _new_variable.exec(t);
+          mid_get_field = _new_variable.exec(t), mid_get_full_name = _new_variable.exec(t), mid_get_assembly_qualified_name = _new_variable.exec(t);
       _set_method.exec(t, env._get_cts_cType, new _method__get_cts_cType_0(cts_ref));
       _set_method.exec(t, env.invoke_member, new _method_invoke_member_0(env._capsule_cObject, env._capsule_cBindingFlags, mid_invoke_member, cts_ref,
                                                                          env.get_value__, env._get_cts_cBinder, env._get_cts_cObject, env._get_ctsobj));
@@ -21,13 +21,13 @@ namespace Reflection.closures {
       _set_method.exec(t, env.get_method, new _method_get_method_0(env._capsule_cMethodInfo, mid_get_method, cts_ref, env._get_cts_cType));
       _set_method.exec(t, env.get_field, new _method_get_field_0(env._capsule_cFieldInfo, mid_get_field, cts_ref));
       _set_method.exec(t, env.get_full_name, new _method_get_full_name_0(mid_get_full_name, cts_ref));
-      _set_method.exec(t, env.get_assembly_qualified_name, new _method_get_assembly_qualified_name_0(mid_get_aqn, cts_ref));
+      _set_method.exec(t, env.get_assembly_qualified_name, new _method_get_assembly_qualified_name_0(mid_get_assembly_qualified_name, cts_ref));
       return new _fun_44(ty.GetMethod("InvokeMember", new Type[] { typeof(string), typeof(BindingFlags), typeof(Binder), typeof(object), typeof(object[]) }),
                          mid_invoke_member, ty.GetMethod("GetConstructor", new Type[] { typeof(Type[]) }), mid_get_constructor,
                          ty.GetMethod("GetMethod", new Type[] { typeof(string), typeof(Type[]) }), mid_get_method,
                          ty.GetMethod("GetField", new Type[] { typeof(string) }), mid_get_field,
                          ty.GetProperty("FullName").GetGetMethod(), mid_get_full_name,
-                         ty.GetProperty("AssemblyQualifiedName").GetGetMethod(), mid_get_aqn, cts_ref, t, obj_init);
+                         ty.GetProperty("AssemblyQualifiedName").GetGetMethod(), mid_get_assembly_qualified_name, cts_ref, t, obj_init);
     }
   }
 
@@ -146,19 +146,19 @@ namespace Reflection.closures {
       Closure obj_init = _inherits.exec(t, (object[])CtsHierarchy.Top.global[0]);
       int cts_ref = _new_variable.exec(t);
       int mid_set_custom_attribute = _new_variable.exec(t), mid_set_entrypoint = _new_variable.exec(t), mid_save = _new_variable.exec(t),
-          mid_transient = _new_variable.exec(t), mid_define_dynamic_module = _new_variable.exec(t), mid_get_type = _new_variable.exec(t);
+          mid_define_transient_dynamic_module = _new_variable.exec(t), mid_define_dynamic_module = _new_variable.exec(t), mid_get_type = _new_variable.exec(t);
       _set_method.exec(t, env._get_cts_cAssemblyBuilder, new _method__get_cts_cAssemblyBuilder(cts_ref));
       _set_method.exec(t, env._get_cts_cAssembly, new _method__get_cts_cAssembly_0(cts_ref));
       _set_method.exec(t, env.get_type, new _method_get_type_0(env._capsule_cType, mid_get_type, cts_ref));
       _set_method.exec(t, env.define_dynamic_module, new _method_define_dynamic_module(env._capsule_cModuleBuilder, mid_define_dynamic_module, cts_ref));
-      _set_method.exec(t, env.define_transient_dynamic_module, new _method_define_transient_dynamic_module(env._capsule_cModuleBuilder, mid_transient, cts_ref));
+      _set_method.exec(t, env.define_transient_dynamic_module, new _method_define_transient_dynamic_module(env._capsule_cModuleBuilder, mid_define_transient_dynamic_module, cts_ref));
       _set_method.exec(t, env.save, new _method_save(mid_save, cts_ref));
       _set_method.exec(t, env.set_entrypoint, new _method_set_entrypoint(mid_set_entrypoint, cts_ref, env._get_cts_cMethodInfo));
       _set_method.exec(t, env.set_custom_attribute, new _method_set_custom_attribute(mid_set_custom_attribute, cts_ref, env._get_cts_cCustomAttributeBuilder));
       return new _fun_56(ty.GetMethod("SetCustomAttribute", new Type[] { typeof(CustomAttributeBuilder) }), mid_set_custom_attribute,
                          ty.GetMethod("SetEntryPoint", new Type[] { typeof(MethodInfo) }), mid_set_entrypoint,
                          ty.GetMethod("Save", new Type[] { typeof(string) }), mid_save,
-                         ty.GetMethod("DefineDynamicModule", new Type[] { typeof(string) }), mid_transient,
+                         ty.GetMethod("DefineDynamicModule", new Type[] { typeof(string) }), mid_define_transient_dynamic_module,
                          ty.GetMethod("DefineDynamicModule", new Type[] { typeof(string), typeof(string) }), mid_define_dynamic_module,
                          ty.GetMethod("GetType", new Type[] { typeof(string) }), mid_get_type, cts_ref, t, obj_init);
     }

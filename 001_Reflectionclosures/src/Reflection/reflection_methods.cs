@@ -81,12 +81,12 @@ namespace Reflection.closures {
       int v = 0;
       for (Variant l = flags; l is Cons_OF_camil_list; l = ((Cons_OF_camil_list)l).x1)
         v |= (int)((Closure)_send.exec(((Cons_OF_camil_list)l).x0, env._method_invoke_member_0_field_1)).apply(0);
-      object[] args = new object[arguments.Length];
-      for (int i = 0; i < args.Length; i++) args[i] = _send.exec(arguments[i], env._method_invoke_member_0_field_4);
+      object[] values = new object[arguments.Length];
+      for (int i = 0; i < values.Length; i++) values[i] = _send.exec(arguments[i], env._method_invoke_member_0_field_4);
       object r = CamIL.Jacare.call_object_method(a[env.cts_ref], (MethodInfo)a[env.__mid_invoke_member], new object[] {
         new Jacare.Obj_OF_argument(n), new Jacare.Obj_OF_argument(Enum.ToObject(typeof(BindingFlags), v)),
         new Jacare.Obj_OF_argument(_send.exec(binder, env._method_invoke_member_0_field_2)),
-        new Jacare.Obj_OF_argument(_send.exec(target, env._method_invoke_member_0_field_3)), new Jacare.Obj_OF_argument(args), 0 });
+        new Jacare.Obj_OF_argument(_send.exec(target, env._method_invoke_member_0_field_3)), new Jacare.Obj_OF_argument(values), 0 });
       return _new_object.exec(env._method_invoke_member_0_field, r);
     }
   }
