@@ -9,10 +9,10 @@ namespace Reflection.closures {
     /// </summary>
     [Serializable]
     public partial class _cArray_init_cAssemblyBuilder : PappClosure {
-        public int set;
+        public int label;
         public _cArray_init_cAssemblyBuilder self;
-        public _cArray_init_cAssemblyBuilder(int set) : base(1) {
-            this.set = set;
+        public _cArray_init_cAssemblyBuilder(int label) : base(1) {
+            this.label = label;
             self = this;
         }
     }

@@ -9,10 +9,10 @@ namespace Reflection.closures {
     /// </summary>
     [Serializable]
     public partial class _cArray_init_cFieldInfo : PappClosure {
-        public int set;
+        public int label;
         public _cArray_init_cFieldInfo self;
-        public _cArray_init_cFieldInfo(int set) : base(1) {
-            this.set = set;
+        public _cArray_init_cFieldInfo(int label) : base(1) {
+            this.label = label;
             self = this;
         }
     }

@@ -8,10 +8,10 @@ namespace Reflection.closures {
     /// </summary>
     [Serializable]
     public partial class _cArray_init_cLabel : PappClosure {
-        public int set;
+        public int label;
         public _cArray_init_cLabel self;
-        public _cArray_init_cLabel(int set) : base(1) {
-            this.set = set;
+        public _cArray_init_cLabel(int label) : base(1) {
+            this.label = label;
             self = this;
         }
     }

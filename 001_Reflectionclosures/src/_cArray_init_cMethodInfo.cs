@@ -9,10 +9,10 @@ namespace Reflection.closures {
     /// </summary>
     [Serializable]
     public partial class _cArray_init_cMethodInfo : PappClosure {
-        public int set;
+        public int label;
         public _cArray_init_cMethodInfo self;
-        public _cArray_init_cMethodInfo(int set) : base(1) {
-            this.set = set;
+        public _cArray_init_cMethodInfo(int label) : base(1) {
+            this.label = label;
             self = this;
         }
     }

@@ -15,11 +15,8 @@ namespace Reflection.closures {
         /// The array is passed first, then the index, then the new value; the result is whatever
         /// Jacare returns.
         /// </summary>
-        public static object exec(object prim, int prim_0, object prim_1) {
-            System.Array prim_ = (System.Array) prim;
-            object prim_2 = 
-            CamIL.Jacare.set_object_array_element(prim_, prim_0, prim_1);
-            return prim_2;
+        public static object exec(object array, int index, object value) {
+            return CamIL.Jacare.set_object_array_element((System.Array) array, index, value);
         }
     }
 }

@@ -15,11 +15,8 @@ namespace Reflection.closures {
         /// The cast fails for anything that is not a System.Array; the index is passed to Jacare
         /// unchecked.
         /// </summary>
-        public static object exec(object prim, int prim_0) {
-            System.Array prim_ = (System.Array) prim;
-            object prim_1 = 
-            CamIL.Jacare.get_object_array_element(prim_, prim_0);
-            return prim_1;
+        public static object exec(object array, int index) {
+            return CamIL.Jacare.get_object_array_element((System.Array) array, index);
         }
     }
 }

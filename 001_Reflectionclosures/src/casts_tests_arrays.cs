@@ -1060,10 +1060,10 @@ namespace Reflection.closures
 		/// the same code serves arrays of any element type; the index is passed on unchanged, with
 		/// no range check here.
 		/// </summary>
-		public static object exec( object prim , int prim_0 )
+		public static object exec( object array , int index )
 		{
 			{
-				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) array) , index );
 			}
 		}
 		
@@ -1089,10 +1089,10 @@ namespace Reflection.closures
 		/// The array is cast to System.Array before the call, so a non-array argument fails here
 		/// with an InvalidCastException rather than inside the runtime helper.
 		/// </summary>
-		public static object exec( object prim , int prim_0 , object prim_1 )
+		public static object exec( object array , int index , object value )
 		{
 			{
-				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) array) , index , value );
 			}
 		}
 		
@@ -1157,25 +1157,24 @@ namespace Reflection.closures
 	}
 	
 	/// <summary>
-	/// The constructor stores this instance in self, so self always refers to the object itself
-	/// once construction finishes; base( 1 ) gives the closure the same declared arity as the
-	/// one-argument getters.
+	/// The self field points back to this instance for copies made by partial application;
+	/// base( 1 ) gives the closure the same declared arity as the one-argument getters.
 	/// </summary>
 	[System.Serializable]
 	public partial class _cArray_init_cObject: PappClosure
 	{
 		
-		public int set;
+		public int label;
 		
 		public _cArray_init_cObject self;
 		
 		/// <summary>
-		/// The self reference is set last, after set, so anything reading self sees a fully
-		/// initialised set value.
+		/// The self reference is set last, after label, so anything reading self sees a fully
+		/// initialised label value.
 		/// </summary>
-		public  _cArray_init_cObject( int set ): base( 1 )
+		public  _cArray_init_cObject( int label ): base( 1 )
 		{
-			this.set = set;
+			this.label = label;
 			self = this;
 		}
 		
@@ -1193,10 +1192,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 )
+		public static object exec( object array , int index )
 		{
 			{
-				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) array) , index );
 			}
 		}
 		
@@ -1214,10 +1213,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 , object prim_1 )
+		public static object exec( object array , int index , object value )
 		{
 			{
-				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) array) , index , value );
 			}
 		}
 		
@@ -1269,19 +1268,19 @@ namespace Reflection.closures
 	}
 	
 	/// <summary>
-	/// self is set to this in the constructor, so it always refers to the same instance.
+	/// The self field points back to this instance for copies made by partial application.
 	/// </summary>
 	[System.Serializable]
 	public partial class _cArray_init_cAppDomain: PappClosure
 	{
 		
-		public int set;
+		public int label;
 		
 		public _cArray_init_cAppDomain self;
 		
-		public  _cArray_init_cAppDomain( int set ): base( 1 )
+		public  _cArray_init_cAppDomain( int label ): base( 1 )
 		{
-			this.set = set;
+			this.label = label;
 			self = this;
 		}
 		
@@ -1298,10 +1297,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 )
+		public static object exec( object array , int index )
 		{
 			{
-				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) array) , index );
 			}
 		}
 		
@@ -1318,10 +1317,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 , object prim_1 )
+		public static object exec( object array , int index , object value )
 		{
 			{
-				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) array) , index , value );
 			}
 		}
 		
@@ -1367,19 +1366,19 @@ namespace Reflection.closures
 	}
 	
 	/// <summary>
-	/// The constructor stores the captured integer in set and then points self at this instance.
+	/// The constructor stores the captured integer in label and then points self at this instance.
 	/// </summary>
 	[System.Serializable]
 	public partial class _cArray_init_cType: PappClosure
 	{
 		
-		public int set;
+		public int label;
 		
 		public _cArray_init_cType self;
 		
-		public  _cArray_init_cType( int set ): base( 1 )
+		public  _cArray_init_cType( int label ): base( 1 )
 		{
-			this.set = set;
+			this.label = label;
 			self = this;
 		}
 		
@@ -1396,10 +1395,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 )
+		public static object exec( object array , int index )
 		{
 			{
-				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) array) , index );
 			}
 		}
 		
@@ -1416,10 +1415,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 , object prim_1 )
+		public static object exec( object array , int index , object value )
 		{
 			{
-				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) array) , index , value );
 			}
 		}
 		
@@ -1465,19 +1464,19 @@ namespace Reflection.closures
 	}
 	
 	/// <summary>
-	/// self is always this instance once the constructor finishes.
+	/// The self field points back to this instance for copies made by partial application.
 	/// </summary>
 	[System.Serializable]
 	public partial class _cArray_init_cVersion: PappClosure
 	{
 		
-		public int set;
+		public int label;
 		
 		public _cArray_init_cVersion self;
 		
-		public  _cArray_init_cVersion( int set ): base( 1 )
+		public  _cArray_init_cVersion( int label ): base( 1 )
 		{
-			this.set = set;
+			this.label = label;
 			self = this;
 		}
 		
@@ -1494,10 +1493,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 )
+		public static object exec( object array , int index )
 		{
 			{
-				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) array) , index );
 			}
 		}
 		
@@ -1514,10 +1513,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 , object prim_1 )
+		public static object exec( object array , int index , object value )
 		{
 			{
-				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) array) , index , value );
 			}
 		}
 		
@@ -1563,19 +1562,19 @@ namespace Reflection.closures
 	}
 	
 	/// <summary>
-	/// The captured integer is stored in set, and self is then pointed at this instance.
+	/// The captured integer is stored in label, and self is then pointed at this instance.
 	/// </summary>
 	[System.Serializable]
 	public partial class _cArray_init_cThread: PappClosure
 	{
 		
-		public int set;
+		public int label;
 		
 		public _cArray_init_cThread self;
 		
-		public  _cArray_init_cThread( int set ): base( 1 )
+		public  _cArray_init_cThread( int label ): base( 1 )
 		{
-			this.set = set;
+			this.label = label;
 			self = this;
 		}
 		
@@ -1592,10 +1591,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 )
+		public static object exec( object array , int index )
 		{
 			{
-				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) array) , index );
 			}
 		}
 		
@@ -1612,10 +1611,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 , object prim_1 )
+		public static object exec( object array , int index , object value )
 		{
 			{
-				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) array) , index , value );
 			}
 		}
 		
@@ -1661,19 +1660,19 @@ namespace Reflection.closures
 	}
 	
 	/// <summary>
-	/// self is set to this in the constructor, after set.
+	/// self is set to this in the constructor, after label.
 	/// </summary>
 	[System.Serializable]
 	public partial class _cArray_init_cFileStream: PappClosure
 	{
 		
-		public int set;
+		public int label;
 		
 		public _cArray_init_cFileStream self;
 		
-		public  _cArray_init_cFileStream( int set ): base( 1 )
+		public  _cArray_init_cFileStream( int label ): base( 1 )
 		{
-			this.set = set;
+			this.label = label;
 			self = this;
 		}
 		
@@ -1690,10 +1689,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 )
+		public static object exec( object array , int index )
 		{
 			{
-				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) array) , index );
 			}
 		}
 		
@@ -1710,10 +1709,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 , object prim_1 )
+		public static object exec( object array , int index , object value )
 		{
 			{
-				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) array) , index , value );
 			}
 		}
 		
@@ -1759,19 +1758,19 @@ namespace Reflection.closures
 	}
 	
 	/// <summary>
-	/// The constructor stores set and then assigns self to this instance.
+	/// The constructor stores label and then assigns self to this instance.
 	/// </summary>
 	[System.Serializable]
 	public partial class _cArray_init_cFile: PappClosure
 	{
 		
-		public int set;
+		public int label;
 		
 		public _cArray_init_cFile self;
 		
-		public  _cArray_init_cFile( int set ): base( 1 )
+		public  _cArray_init_cFile( int label ): base( 1 )
 		{
-			this.set = set;
+			this.label = label;
 			self = this;
 		}
 		
@@ -1788,10 +1787,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 )
+		public static object exec( object array , int index )
 		{
 			{
-				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) array) , index );
 			}
 		}
 		
@@ -1808,10 +1807,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 , object prim_1 )
+		public static object exec( object array , int index , object value )
 		{
 			{
-				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) array) , index , value );
 			}
 		}
 		
@@ -1857,19 +1856,19 @@ namespace Reflection.closures
 	}
 	
 	/// <summary>
-	/// self always refers to this instance after construction.
+	/// The self field points back to this instance for copies made by partial application.
 	/// </summary>
 	[System.Serializable]
 	public partial class _cArray_init_cAssembly: PappClosure
 	{
 		
-		public int set;
+		public int label;
 		
 		public _cArray_init_cAssembly self;
 		
-		public  _cArray_init_cAssembly( int set ): base( 1 )
+		public  _cArray_init_cAssembly( int label ): base( 1 )
 		{
-			this.set = set;
+			this.label = label;
 			self = this;
 		}
 		
@@ -1886,10 +1885,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 )
+		public static object exec( object array , int index )
 		{
 			{
-				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) array) , index );
 			}
 		}
 		
@@ -1906,10 +1905,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 , object prim_1 )
+		public static object exec( object array , int index , object value )
 		{
 			{
-				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) array) , index , value );
 			}
 		}
 		
@@ -1955,20 +1954,20 @@ namespace Reflection.closures
 	}
 	
 	/// <summary>
-	/// The constructor stores set and then points self at this instance, which it always equals
-	/// afterwards.
+	/// The constructor stores label and then points self at this instance; the self field points
+	/// back to this instance for copies made by partial application.
 	/// </summary>
 	[System.Serializable]
 	public partial class _cArray_init_cAssemblyName: PappClosure
 	{
 		
-		public int set;
+		public int label;
 		
 		public _cArray_init_cAssemblyName self;
 		
-		public  _cArray_init_cAssemblyName( int set ): base( 1 )
+		public  _cArray_init_cAssemblyName( int label ): base( 1 )
 		{
-			this.set = set;
+			this.label = label;
 			self = this;
 		}
 		
@@ -1986,10 +1985,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 )
+		public static object exec( object array , int index )
 		{
 			{
-				return CamIL.Jacare.get_object_array_element( ((System.Array) prim) , prim_0 );
+				return CamIL.Jacare.get_object_array_element( ((System.Array) array) , index );
 			}
 		}
 		
@@ -2006,10 +2005,10 @@ namespace Reflection.closures
 		{
 		}
 		
-		public static object exec( object prim , int prim_0 , object prim_1 )
+		public static object exec( object array , int index , object value )
 		{
 			{
-				return CamIL.Jacare.set_object_array_element( ((System.Array) prim) , prim_0 , prim_1 );
+				return CamIL.Jacare.set_object_array_element( ((System.Array) array) , index , value );
 			}
 		}
 		

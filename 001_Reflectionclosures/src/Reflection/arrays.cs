@@ -1,4 +1,4 @@
-// Arrays of wrappers: new (from a wrapper array), init, element get/set, element wrap/unwrap closures.
+// Arrays of wrappers: new (from a wrapper array), init, element get/set, element as-is/unwrap closures.
 using System;
 using CamIL;
 
@@ -38,12 +38,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cObject {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cObject(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cObject(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cObject env) {
-      return _conv.init(typeof(object), n, f, env.set);
+      return _conv.init(typeof(object), n, f, env.label);
     }
   }
   // cAppDomain
@@ -81,12 +81,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cAppDomain {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cAppDomain(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cAppDomain(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cAppDomain env) {
-      return _conv.init(typeof(System.AppDomain), n, f, env.set);
+      return _conv.init(typeof(System.AppDomain), n, f, env.label);
     }
   }
   // cType
@@ -124,12 +124,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cType {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cType(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cType(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cType env) {
-      return _conv.init(typeof(System.Type), n, f, env.set);
+      return _conv.init(typeof(System.Type), n, f, env.label);
     }
   }
   // cVersion
@@ -167,12 +167,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cVersion {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cVersion(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cVersion(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cVersion env) {
-      return _conv.init(typeof(System.Version), n, f, env.set);
+      return _conv.init(typeof(System.Version), n, f, env.label);
     }
   }
   // cThread
@@ -210,12 +210,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cThread {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cThread(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cThread(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cThread env) {
-      return _conv.init(typeof(System.Threading.Thread), n, f, env.set);
+      return _conv.init(typeof(System.Threading.Thread), n, f, env.label);
     }
   }
   // cFileStream
@@ -253,12 +253,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cFileStream {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cFileStream(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cFileStream(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cFileStream env) {
-      return _conv.init(typeof(System.IO.FileStream), n, f, env.set);
+      return _conv.init(typeof(System.IO.FileStream), n, f, env.label);
     }
   }
   // cFile
@@ -296,12 +296,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cFile {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cFile(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cFile(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cFile env) {
-      return _conv.init(typeof(object), n, f, env.set);
+      return _conv.init(typeof(object), n, f, env.label);
     }
   }
   // cAssembly
@@ -339,12 +339,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cAssembly {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cAssembly(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cAssembly(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cAssembly env) {
-      return _conv.init(typeof(System.Reflection.Assembly), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Assembly), n, f, env.label);
     }
   }
   // cAssemblyName
@@ -382,12 +382,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cAssemblyName {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cAssemblyName(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cAssemblyName(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cAssemblyName env) {
-      return _conv.init(typeof(System.Reflection.AssemblyName), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.AssemblyName), n, f, env.label);
     }
   }
   // cMethodInfo
@@ -425,12 +425,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cMethodInfo {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cMethodInfo(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cMethodInfo(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cMethodInfo env) {
-      return _conv.init(typeof(System.Reflection.MethodInfo), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.MethodInfo), n, f, env.label);
     }
   }
   // cConstructorInfo
@@ -468,12 +468,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cConstructorInfo {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cConstructorInfo(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cConstructorInfo(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cConstructorInfo env) {
-      return _conv.init(typeof(System.Reflection.ConstructorInfo), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.ConstructorInfo), n, f, env.label);
     }
   }
   // cFieldInfo
@@ -511,12 +511,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cFieldInfo {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cFieldInfo(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cFieldInfo(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cFieldInfo env) {
-      return _conv.init(typeof(System.Reflection.FieldInfo), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.FieldInfo), n, f, env.label);
     }
   }
   // cStrongNameKeyPair
@@ -554,12 +554,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cStrongNameKeyPair {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cStrongNameKeyPair(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cStrongNameKeyPair(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cStrongNameKeyPair env) {
-      return _conv.init(typeof(System.Reflection.StrongNameKeyPair), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.StrongNameKeyPair), n, f, env.label);
     }
   }
   // cBinder
@@ -597,12 +597,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cBinder {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cBinder(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cBinder(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cBinder env) {
-      return _conv.init(typeof(System.Reflection.Binder), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Binder), n, f, env.label);
     }
   }
   // cAssemblyBuilder
@@ -640,12 +640,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cAssemblyBuilder {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cAssemblyBuilder(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cAssemblyBuilder(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cAssemblyBuilder env) {
-      return _conv.init(typeof(System.Reflection.Emit.AssemblyBuilder), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Emit.AssemblyBuilder), n, f, env.label);
     }
   }
   // cModuleBuilder
@@ -683,12 +683,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cModuleBuilder {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cModuleBuilder(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cModuleBuilder(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cModuleBuilder env) {
-      return _conv.init(typeof(System.Reflection.Emit.ModuleBuilder), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Emit.ModuleBuilder), n, f, env.label);
     }
   }
   // cTypeBuilder
@@ -726,12 +726,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cTypeBuilder {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cTypeBuilder(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cTypeBuilder(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cTypeBuilder env) {
-      return _conv.init(typeof(System.Reflection.Emit.TypeBuilder), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Emit.TypeBuilder), n, f, env.label);
     }
   }
   // cConstructorBuilder
@@ -769,12 +769,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cConstructorBuilder {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cConstructorBuilder(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cConstructorBuilder(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cConstructorBuilder env) {
-      return _conv.init(typeof(System.Reflection.Emit.ConstructorBuilder), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Emit.ConstructorBuilder), n, f, env.label);
     }
   }
   // cMethodBuilder
@@ -812,12 +812,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cMethodBuilder {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cMethodBuilder(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cMethodBuilder(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cMethodBuilder env) {
-      return _conv.init(typeof(System.Reflection.Emit.MethodBuilder), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Emit.MethodBuilder), n, f, env.label);
     }
   }
   // cFieldBuilder
@@ -855,12 +855,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cFieldBuilder {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cFieldBuilder(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cFieldBuilder(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cFieldBuilder env) {
-      return _conv.init(typeof(System.Reflection.Emit.FieldBuilder), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Emit.FieldBuilder), n, f, env.label);
     }
   }
   // cLocalBuilder
@@ -898,12 +898,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cLocalBuilder {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cLocalBuilder(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cLocalBuilder(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cLocalBuilder env) {
-      return _conv.init(typeof(System.Reflection.Emit.LocalBuilder), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Emit.LocalBuilder), n, f, env.label);
     }
   }
   // cCustomAttributeBuilder
@@ -941,12 +941,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cCustomAttributeBuilder {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cCustomAttributeBuilder(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cCustomAttributeBuilder(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cCustomAttributeBuilder env) {
-      return _conv.init(typeof(System.Reflection.Emit.CustomAttributeBuilder), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Emit.CustomAttributeBuilder), n, f, env.label);
     }
   }
   // cILGenerator
@@ -984,12 +984,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cILGenerator {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cILGenerator(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cILGenerator(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cILGenerator env) {
-      return _conv.init(typeof(System.Reflection.Emit.ILGenerator), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Emit.ILGenerator), n, f, env.label);
     }
   }
   // cOpCode
@@ -1027,12 +1027,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cOpCode {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cOpCode(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cOpCode(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cOpCode env) {
-      return _conv.init(typeof(System.Reflection.Emit.OpCode), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Emit.OpCode), n, f, env.label);
     }
   }
   // cOpCodes
@@ -1070,12 +1070,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cOpCodes {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cOpCodes(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cOpCodes(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cOpCodes env) {
-      return _conv.init(typeof(object), n, f, env.set);
+      return _conv.init(typeof(object), n, f, env.label);
     }
   }
   // cLabel
@@ -1113,12 +1113,12 @@ namespace Reflection.closures {
   public partial class _cArray_init_cLabel {
     public override object apply(object A_0) {
       if (nargs != 1) {
-        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cLabel(set){self = self}, A_0);
+        return CamIL.PappClosure.gen_apply(this, new _cArray_init_cLabel(label){self = self}, A_0);
       }
       return exec((int) ((Object[]) args)[0], (Closure) A_0, self);
     }
     public static object exec(int n, Closure f, _cArray_init_cLabel env) {
-      return _conv.init(typeof(System.Reflection.Emit.Label), n, f, env.set);
+      return _conv.init(typeof(System.Reflection.Emit.Label), n, f, env.label);
     }
   }
 }
