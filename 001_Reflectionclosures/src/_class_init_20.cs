@@ -4,7 +4,7 @@ namespace Reflection.closures {
   [Serializable]
   public partial class _class_init_20 : CamIL.Closure {
     /// <summary>
-    /// Slot index of the accessor that returns the wrapped custom attribute builder.
+    /// Method label of the accessor that returns the wrapped custom attribute builder.
     /// </summary>
     public int _get_cts_cCustomAttributeBuilder;
     public _class_init_20(int _get_cts_cCustomAttributeBuilder) {

@@ -2,12 +2,12 @@ using System;
 
 
 namespace Reflection.closures {
+  /// <summary>
+  /// Class initializer for the ILGenerator wrapper. Each int is the label index of a method or
+  /// accessor in the class table.
+  /// </summary>
   [Serializable]
   public partial class _class_init_21 : CamIL.Closure {
-    /// <summary>
-    /// Class initializer for the ILGenerator wrapper. Each int is the label index of a method or
-    /// accessor in the class table.
-    /// </summary>
     public Object[] _capsule_cLocalBuilder;
     /// <summary>
     /// Capsule arrays for label and local builder wrappers, used to wrap the values that generator

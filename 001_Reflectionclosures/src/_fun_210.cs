@@ -21,9 +21,7 @@ namespace Reflection.closures {
         public static object exec(char[] _p0, _fun_210 env) {
             object str =
             CamIL.Jacare.string_to_cts(new StringBuilder(new string(_p0)));
-            object a = 
-            CamIL.Jacare.call_constructor((ConstructorInfo) env.id, new object[]{new Jacare.Obj_OF_argument(str), 0});
-            return a;
+            return CamIL.Jacare.call_constructor((ConstructorInfo) env.id, new object[]{new Jacare.Obj_OF_argument(str), 0});
         }
 
         public override object apply(object A_0) {

@@ -17,9 +17,7 @@ namespace Reflection.closures {
         /// The parameter is ignored, so callers may pass null; id must hold a ConstructorInfo.
         /// </summary>
         public static object exec(object param, _fun_211 env) {
-            object a = 
-            CamIL.Jacare.call_constructor((ConstructorInfo) env.id, new object[]{0});
-            return a;
+            return CamIL.Jacare.call_constructor((ConstructorInfo) env.id, new object[]{0});
         }
 
         public override object apply(object A_0) {

@@ -14,17 +14,17 @@ namespace Reflection.closures {
         }
 
         /// <summary>
-        /// Order matters: name is built first, then the object is created, then obj_init fills it,
+        /// Order matters: version is built first, then the object is created, then obj_init fills it,
         /// and initializers run last on the filled object.
         /// </summary>
         public static object[] exec(object self, char[] _p0, _fun_214 env) {
             // Global slot 248 must hold a _fun_210, or this cast throws.
-            object name =
+            object version =
             _fun_210.exec(_p0, (_fun_210) Top.global[248]);
-            object[] clos =
-            (object[]) (object) CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
-            _fun_45.exec(clos, name, (_fun_45) (object) env.obj_init);
-            return CamlinternalOO.closures._run_initializers_opt.exec(self, clos, env.@class);
+            object[] obj =
+            CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
+            _fun_45.exec(obj, version, (_fun_45) env.obj_init);
+            return CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class);
         }
 
         public override object apply(object A_0) {

@@ -21,10 +21,10 @@ namespace Reflection.closures {
             // Global slot 249 must hold a _fun_211; its parameter is ignored, so null is passed.
             object name =
             _fun_211.exec(null, (_fun_211) Top.global[249]);
-            object[] clos =
-            (object[]) (object) CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
-            _fun_50.exec(clos, name, (_fun_50) (object) env.obj_init);
-            return CamlinternalOO.closures._run_initializers_opt.exec(self, clos, env.@class);
+            object[] obj =
+            CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
+            _fun_50.exec(obj, name, (_fun_50) env.obj_init);
+            return CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class);
         }
 
         public override object apply(object A_0) {

@@ -23,10 +23,10 @@ namespace Reflection.closures
 
 		public static Object[] exec (Object self, Object[] _p0, _fun_216 env)
 		{
-			Object new_vars = _fun_212.exec(_p0, (_fun_212)Top.global[250]);
-			Object[] new_self = (Object[])CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
+			Object key_pair = _fun_212.exec(_p0, (_fun_212)Top.global[250]);
+			Object[] new_self = CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
 			// Variables go in before the initializers run, so those run on a filled object.
-			_fun_54.exec(new_self, new_vars, (_fun_54)env.obj_init);
+			_fun_54.exec(new_self, key_pair, (_fun_54)env.obj_init);
 			return CamlinternalOO.closures._run_initializers_opt.exec(self, new_self, env.@class);
 		}
 

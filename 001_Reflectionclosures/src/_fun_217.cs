@@ -26,9 +26,9 @@ namespace Reflection.closures
 		/// </summary>
 		public static Object[] exec (Object self, Object[] _p0, Object[] _p1, _fun_217 env)
 		{
-			Object new_vars = _fun_213.exec(_p0, _p1, (_fun_213)Top.global[251]);
-			Object[] new_self = (Object[])CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
-			_fun_69.exec(new_self, new_vars, (_fun_69)env.obj_init);
+			Object attribute_builder = _fun_213.exec(_p0, _p1, (_fun_213)Top.global[251]);
+			Object[] new_self = CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
+			_fun_69.exec(new_self, attribute_builder, (_fun_69)env.obj_init);
 			return CamlinternalOO.closures._run_initializers_opt.exec(self, new_self, env.@class);
 		}
 

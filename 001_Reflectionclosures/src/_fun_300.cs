@@ -16,7 +16,7 @@ namespace Reflection.closures
 
 		public override Object apply (Object A_0)
 		{
-			// Argument reaches exec unchanged; clazz and id are read from this.
+			// Argument reaches exec unchanged; id is read from this.
 			return exec (A_0, this);
 		}
 	}

@@ -24,9 +24,9 @@ namespace Reflection.closures {
     /// </summary>
     public static object[] exec(Object self, Object cts_ref, _fun_69 env) {
       if (Jacare.closures._is_null.exec(cts_ref)) {
-        CamIL.Exception.raise(new Object[] {((Object[]) CtsHierarchy.Top.global)[1], "System.Reflection.Emit.CustomAttributeBuilder".ToCharArray(), (Object) 0});
+        CamIL.Exception.raise(new Object[] {CtsHierarchy.Top.global[1], "System.Reflection.Emit.CustomAttributeBuilder".ToCharArray(), 0});
       }
-      Object[] obj = (Object[]) (CamlinternalOO.closures._create_object_opt.exec(self, env.@class));
+      Object[] obj = CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
       obj[env.cts_ref] = cts_ref;
       CtsHierarchy.closures._fun.exec(obj, cts_ref, (CtsHierarchy.closures._fun) (env.obj_init));
       return CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class);

@@ -103,9 +103,9 @@ namespace Reflection.closures {
     /// </summary>
     public static Object[] exec(Object self, Object cts_ref, _fun_70 env) {
       if (Jacare.closures._is_null.exec(cts_ref)) {
-        CamIL.Exception.raise(new Object[] {((Object[]) CtsHierarchy.Top.global)[1], "System.Reflection.Emit.ILGenerator".ToCharArray(), (Object) 0});
+        CamIL.Exception.raise(new Object[] {CtsHierarchy.Top.global[1], "System.Reflection.Emit.ILGenerator".ToCharArray(), 0});
       }
-      Object[] obj = (Object[]) (CamlinternalOO.closures._create_object_opt.exec(self, env.@class));
+      Object[] obj = CamlinternalOO.closures._create_object_opt.exec(self, env.@class);
       // The handle goes in first so that the method closures stored next, and obj_init, can read
       // it through slot cts_ref.
       obj[env.cts_ref] = cts_ref;

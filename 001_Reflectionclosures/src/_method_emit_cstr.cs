@@ -5,7 +5,8 @@ namespace Reflection.closures {
   [Serializable]
   public partial class _method_emit_cstr : CamIL.PappClosure {
     /// <summary>
-    /// Emits an opcode with a constructor operand; the two int fields are slot indexes.
+    /// Emits an opcode with a constructor operand; the two _field ints are the method labels that
+    /// unwrap the opcode and the operand.
     /// </summary>
     public int __mid_emit_cstr;
     public int cts_ref;

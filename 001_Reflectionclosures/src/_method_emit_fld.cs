@@ -5,7 +5,8 @@ namespace Reflection.closures {
   [Serializable]
   public partial class _method_emit_fld : CamIL.PappClosure {
     /// <summary>
-    /// Emits an opcode with a field operand; the two int fields are slot indexes read by exec.
+    /// Emits an opcode with a field operand; the two _field ints are the method labels that unwrap
+    /// the opcode and the operand.
     /// </summary>
     public int __mid_emit_fld;
     public int cts_ref;

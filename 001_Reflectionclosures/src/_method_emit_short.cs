@@ -3,7 +3,7 @@ using System;
 
 namespace Reflection.closures {
   /// <summary>
-  /// Closure for emit_short; it stores an opcode slot index and waits for two arguments.
+  /// Closure for emit_short; it stores the _get_cts_cOpCode method label and waits for two arguments.
   /// </summary>
   [Serializable]
   public partial class _method_emit_short : CamIL.PappClosure {

@@ -20,7 +20,7 @@ namespace Reflection.closures {
     /// cts_ref, passing a single unit argument. param is not read.
     /// </summary>
     public static Object exec(Object[] a, Object param, _method_end_exception_block env) {
-      return Jacare.closures._call_void_method.exec(a[env.cts_ref], a[env.__mid_end_exception_block], new Object[] {(Object) 0});
+      return Jacare.closures._call_void_method.exec(a[env.cts_ref], a[env.__mid_end_exception_block], new Object[] {0});
     }
     public override object apply(object A_0) {
       if (nargs != 1) {

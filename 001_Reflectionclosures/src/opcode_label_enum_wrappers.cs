@@ -22,12 +22,12 @@ public class _fun_71 : CamIL.PappClosure {
   public static object[] exec(object self, object cts_ref, _fun_71 env) {
     if(Jacare.closures._is_null.exec(cts_ref))
       CamIL.Exception.raise(new object[] {
-          ((object[]) CtsHierarchy.Top.@global)[1],
+          CtsHierarchy.Top.@global[1],
           "System.Reflection.Emit.OpCode".ToCharArray(),
           0
         });
     object[] obj =
-      (object[]) CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
+      CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
       ;
     // The wrapped value must be in its slot before obj_init runs, so the initializer and any
     // method it calls can already read it through the cts_ref slot.
@@ -37,10 +37,7 @@ public class _fun_71 : CamIL.PappClosure {
       ;
     // Class initializers run last, after the value slot and obj_init have both set up the object,
     // so they see a finished object.
-    object result =
-      CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class)
-      ;
-    return (object[]) result;
+    return CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class);
   }
 
   public override object apply(object arg) {
@@ -61,8 +58,8 @@ public partial class _class_init_22 : CamIL.Closure {
   public int _get_cts_cOpCode;
 
   /// <summary>
-  /// Holds the slot index of the getter method, which is given to the class table when the class is
-  /// set up.
+  /// Holds the method label of the _get_cts accessor, which is given to the class table when the
+  /// class is set up.
   /// </summary>
   public _class_init_22(int _get_cts_cOpCode) {
     this._get_cts_cOpCode = _get_cts_cOpCode;
@@ -96,21 +93,18 @@ public class _fun_72 : CamIL.PappClosure {
   public static object[] exec(object self, object cts_ref, _fun_72 env) {
     if(Jacare.closures._is_null.exec(cts_ref))
       CamIL.Exception.raise(new object[] {
-          ((object[]) CtsHierarchy.Top.@global)[1],
+          CtsHierarchy.Top.@global[1],
           "System.Reflection.Emit.OpCodes".ToCharArray(),
           0
         });
     object[] obj =
-      (object[]) CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
+      CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
       ;
     obj[env.cts_ref] = cts_ref;
     CtsHierarchy.closures._fun.exec(obj, cts_ref,
       (CtsHierarchy.closures._fun) env.obj_init)
       ;
-    object result =
-      CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class)
-      ;
-    return (object[]) result;
+    return CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class);
   }
 
   public override object apply(object arg) {
@@ -181,21 +175,18 @@ public class _fun_73 : CamIL.PappClosure {
   public static object[] exec(object self, object cts_ref, _fun_73 env) {
     if(Jacare.closures._is_null.exec(cts_ref))
       CamIL.Exception.raise(new object[] {
-          ((object[]) CtsHierarchy.Top.@global)[1],
+          CtsHierarchy.Top.@global[1],
           "System.Reflection.Emit.Label".ToCharArray(),
           0
         });
     object[] obj =
-      (object[]) CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
+      CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
       ;
     obj[env.cts_ref] = cts_ref;
     CtsHierarchy.closures._fun.exec(obj, cts_ref,
       (CtsHierarchy.closures._fun) env.obj_init)
       ;
-    object result =
-      CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class)
-      ;
-    return (object[]) result;
+    return CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class);
   }
 
   public override object apply(object arg) {
@@ -304,7 +295,7 @@ public class _method_get_value__ : CamIL.PappClosure {
       return CamIL.PappClosure.gen_apply(this, new _method_get_value__(__fid_value__, cts_ref){self = self}, arg);
     // The receiver comes from the saved arguments, and the int result is boxed so that apply can
     // return an object.
-    return (object) exec((object[]) ((object[]) args)[0], arg, self); }
+    return exec((object[]) ((object[]) args)[0], arg, self); }
 
 }
 }
@@ -356,12 +347,12 @@ public class _fun_74 : CamIL.PappClosure {
   public static object[] exec(object self, object cts_ref, _fun_74 env) {
     if(Jacare.closures._is_null.exec(cts_ref))
       CamIL.Exception.raise(new object[] {
-          ((object[]) CtsHierarchy.Top.@global)[1],
+          CtsHierarchy.Top.@global[1],
           "System.Reflection.TypeAttributes".ToCharArray(),
           0
         });
     object[] obj =
-      (object[]) CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
+      CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
       ;
     obj[env.cts_ref] = cts_ref;
     // The FieldInfo must be stored before obj_init and the initializers run, or value access made
@@ -370,10 +361,7 @@ public class _fun_74 : CamIL.PappClosure {
     CtsHierarchy.closures._fun.exec(obj, cts_ref,
       (CtsHierarchy.closures._fun) env.obj_init)
       ;
-    object result =
-      CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class)
-      ;
-    return (object[]) result;
+    return CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class);
   }
 
   public override object apply(object arg) {
@@ -388,7 +376,7 @@ namespace Reflection.closures {
 [System.Serializable]
 public partial class _class_init_25 : CamIL.Closure {
   /// <summary>
-  /// Holds the slot indices of the getter, the setter and the wrapped-value accessor for this
+  /// Holds the method labels of the getter, the setter and the wrapped-value accessor for this
   /// class, which are registered when the table is initialized.
   /// </summary>
   public int get_value__;
@@ -464,7 +452,7 @@ public class _method_get_value___0 : CamIL.PappClosure {
   public override object apply(object arg) {
     if(nargs != 1)
       return CamIL.PappClosure.gen_apply(this, new _method_get_value___0(__fid_value__, cts_ref){self = self}, arg);
-    return (object) exec((object[]) ((object[]) args)[0], arg, self); }
+    return exec((object[]) ((object[]) args)[0], arg, self); }
 
 }
 }
@@ -515,22 +503,19 @@ public class _fun_75 : CamIL.PappClosure {
   public static object[] exec(object self, object cts_ref, _fun_75 env) {
     if(Jacare.closures._is_null.exec(cts_ref))
       CamIL.Exception.raise(new object[] {
-          ((object[]) CtsHierarchy.Top.@global)[1],
+          CtsHierarchy.Top.@global[1],
           "System.Reflection.MethodAttributes".ToCharArray(),
           0
         });
     object[] obj =
-      (object[]) CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
+      CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
       ;
     obj[env.cts_ref] = cts_ref;
     obj[env.__fid_value___0] = env.__fid_value__;
     CtsHierarchy.closures._fun.exec(obj, cts_ref,
       (CtsHierarchy.closures._fun) env.obj_init)
       ;
-    object result =
-      CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class)
-      ;
-    return (object[]) result;
+    return CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class);
   }
 
   public override object apply(object arg) {
@@ -610,7 +595,7 @@ public class _method_get_value___1 : CamIL.PappClosure {
   public override object apply(object arg) {
     if(nargs != 1)
       return CamIL.PappClosure.gen_apply(this, new _method_get_value___1(__fid_value__, cts_ref){self = self}, arg);
-    return (object) exec((object[]) ((object[]) args)[0], arg, self); }
+    return exec((object[]) ((object[]) args)[0], arg, self); }
 
 }
 }
@@ -661,22 +646,19 @@ public class _fun_76 : CamIL.PappClosure {
   public static object[] exec(object self, object cts_ref, _fun_76 env) {
     if(Jacare.closures._is_null.exec(cts_ref))
       CamIL.Exception.raise(new object[] {
-          ((object[]) CtsHierarchy.Top.@global)[1],
+          CtsHierarchy.Top.@global[1],
           "System.Reflection.FieldAttributes".ToCharArray(),
           0
         });
     object[] obj =
-      (object[]) CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
+      CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
       ;
     obj[env.cts_ref] = cts_ref;
     obj[env.__fid_value___0] = env.__fid_value__;
     CtsHierarchy.closures._fun.exec(obj, cts_ref,
       (CtsHierarchy.closures._fun) env.obj_init)
       ;
-    object result =
-      CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class)
-      ;
-    return (object[]) result;
+    return CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class);
   }
 
   public override object apply(object arg) {
@@ -759,7 +741,7 @@ public class _method_get_value___2 : CamIL.PappClosure {
   public override object apply(object arg) {
     if(nargs != 1)
       return CamIL.PappClosure.gen_apply(this, new _method_get_value___2(__fid_value__, cts_ref){self = self}, arg);
-    return (object) exec((object[]) ((object[]) args)[0], arg, self); }
+    return exec((object[]) ((object[]) args)[0], arg, self); }
 
 }
 }
@@ -810,22 +792,19 @@ public class _fun_77 : CamIL.PappClosure {
   public static object[] exec(object self, object cts_ref, _fun_77 env) {
     if(Jacare.closures._is_null.exec(cts_ref))
       CamIL.Exception.raise(new object[] {
-          ((object[]) CtsHierarchy.Top.@global)[1],
+          CtsHierarchy.Top.@global[1],
           "System.Reflection.BindingFlags".ToCharArray(),
           0
         });
     object[] obj =
-      (object[]) CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
+      CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
       ;
     obj[env.cts_ref] = cts_ref;
     obj[env.__fid_value___0] = env.__fid_value__;
     CtsHierarchy.closures._fun.exec(obj, cts_ref,
       (CtsHierarchy.closures._fun) env.obj_init)
       ;
-    object result =
-      CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class)
-      ;
-    return (object[]) result;
+    return CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class);
   }
 
   public override object apply(object arg) {
@@ -908,7 +887,7 @@ public class _method_get_value___3 : CamIL.PappClosure {
   public override object apply(object arg) {
     if(nargs != 1)
       return CamIL.PappClosure.gen_apply(this, new _method_get_value___3(__fid_value__, cts_ref){self = self}, arg);
-    return (object) exec((object[]) ((object[]) args)[0], arg, self); }
+    return exec((object[]) ((object[]) args)[0], arg, self); }
 
 }
 }
@@ -959,22 +938,19 @@ public class _fun_78 : CamIL.PappClosure {
   public static object[] exec(object self, object cts_ref, _fun_78 env) {
     if(Jacare.closures._is_null.exec(cts_ref))
       CamIL.Exception.raise(new object[] {
-          ((object[]) CtsHierarchy.Top.@global)[1],
+          CtsHierarchy.Top.@global[1],
           "System.Reflection.CallingConventions".ToCharArray(),
           0
         });
     object[] obj =
-      (object[]) CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
+      CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
       ;
     obj[env.cts_ref] = cts_ref;
     obj[env.__fid_value___0] = env.__fid_value__;
     CtsHierarchy.closures._fun.exec(obj, cts_ref,
       (CtsHierarchy.closures._fun) env.obj_init)
       ;
-    object result =
-      CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class)
-      ;
-    return (object[]) result;
+    return CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class);
   }
 
   public override object apply(object arg) {
@@ -1057,7 +1033,7 @@ public class _method_get_value___4 : CamIL.PappClosure {
   public override object apply(object arg) {
     if(nargs != 1)
       return CamIL.PappClosure.gen_apply(this, new _method_get_value___4(__fid_value__, cts_ref){self = self}, arg);
-    return (object) exec((object[]) ((object[]) args)[0], arg, self); }
+    return exec((object[]) ((object[]) args)[0], arg, self); }
 
 }
 }
@@ -1108,22 +1084,19 @@ public class _fun_79 : CamIL.PappClosure {
   public static object[] exec(object self, object cts_ref, _fun_79 env) {
     if(Jacare.closures._is_null.exec(cts_ref))
       CamIL.Exception.raise(new object[] {
-          ((object[]) CtsHierarchy.Top.@global)[1],
+          CtsHierarchy.Top.@global[1],
           "System.Reflection.Emit.AssemblyBuilderAccess".ToCharArray(),
           0
         });
     object[] obj =
-      (object[]) CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
+      CamlinternalOO.closures._create_object_opt.exec(self, env.@class)
       ;
     obj[env.cts_ref] = cts_ref;
     obj[env.__fid_value___0] = env.__fid_value__;
     CtsHierarchy.closures._fun.exec(obj, cts_ref,
       (CtsHierarchy.closures._fun) env.obj_init)
       ;
-    object result =
-      CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class)
-      ;
-    return (object[]) result;
+    return CamlinternalOO.closures._run_initializers_opt.exec(self, obj, env.@class);
   }
 
   public override object apply(object arg) {
@@ -1142,7 +1115,7 @@ public partial class _class_init_30 : CamIL.Closure {
   public int _get_cts_cAssemblyBuilderAccess;
 
   /// <summary>
-  /// Holds the slot indices of the getter, the setter and the accessor for the
+  /// Holds the method labels of the getter, the setter and the accessor for the
   /// AssemblyBuilderAccess class.
   /// </summary>
   public _class_init_30(int get_value__, int set_value__,

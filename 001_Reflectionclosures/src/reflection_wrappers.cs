@@ -78,18 +78,11 @@ namespace Reflection.closures
             // nonzero for null; a nonzero result raises before any object slot is allocated, so a
             // wrapper never holds a null reference.
             object arg0 = Jacare.closures._is_null.exec( cts_ref );
-            object t10;
             if ( Convert.ToInt32( arg0 ) != 0 ) 
-                {CamIL.Exception.raise( new object[] { ((object[])CtsHierarchy.Top.global)[ 1 ], "System.Type".ToCharArray(), 0 } ); 
-                 t10 = null; }
-            else 
-                {t10 = null;}
-            // This holds the unit result of the null check, which is never read; only the raise
-            // has an effect.
-            object _150 = t10;
+                {CamIL.Exception.raise( new object[] { CtsHierarchy.Top.global[ 1 ], "System.Type".ToCharArray(), 0 } ); }
             // _create_object_opt allocates the object's slot array from the class table, and every
             // later index into res is a slot number that the class initializer assigned.
-            object[] res = (object[])CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
+            object[] res = CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
             // The wrapped .NET reference must go into its slot before obj_init runs, because the
             // parent initializer and the _get_cts accessors read it from that slot.
             res[ env.cts_ref ] = cts_ref;
@@ -104,7 +97,7 @@ namespace Reflection.closures
             res[ env.__mid_invoke_member_0 ] = env.__mid_invoke_member;
             // The parent class initializer runs on the new object with the same reference, so
             // inherited state is set up before this class's initializers run.
-            CtsHierarchy.closures._fun.exec( (object)res, cts_ref, (CtsHierarchy.closures._fun)(object)env.obj_init );
+            CtsHierarchy.closures._fun.exec( res, cts_ref, (CtsHierarchy.closures._fun)env.obj_init );
             // Initializers run last, after every slot is filled, and their result is what the
             // caller gets as the finished object.
             return CamlinternalOO.closures._run_initializers_opt.exec( self, res, env.@class );
@@ -238,16 +231,11 @@ namespace Reflection.closures
         public static object[] exec(object self, object cts_ref, _fun_45 env)
         {
             object arg0 = Jacare.closures._is_null.exec( cts_ref );
-            object t6;
             if ( Convert.ToInt32( arg0 ) != 0 ) 
-                {CamIL.Exception.raise( new object[] { ((object[])CtsHierarchy.Top.global)[ 1 ], "System.Version".ToCharArray(), 0 } ); 
-                 t6 = null; }
-            else 
-                {t6 = null;}
-            object _151 = t6;
-            object[] res = (object[])CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
+                {CamIL.Exception.raise( new object[] { CtsHierarchy.Top.global[ 1 ], "System.Version".ToCharArray(), 0 } ); }
+            object[] res = CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
             res[ env.cts_ref ] = cts_ref;
-            CtsHierarchy.closures._fun.exec( (object)res, cts_ref, (CtsHierarchy.closures._fun)(object)env.obj_init );
+            CtsHierarchy.closures._fun.exec( res, cts_ref, (CtsHierarchy.closures._fun)env.obj_init );
             return CamlinternalOO.closures._run_initializers_opt.exec( self, res, env.@class );
         }
 
@@ -316,16 +304,11 @@ namespace Reflection.closures
         public static object[] exec(object self, object cts_ref, _fun_46 env)
         {
             object arg0 = Jacare.closures._is_null.exec( cts_ref );
-            object t6;
             if ( Convert.ToInt32( arg0 ) != 0 ) 
-                {CamIL.Exception.raise( new object[] { ((object[])CtsHierarchy.Top.global)[ 1 ], "System.Threading.Thread".ToCharArray(), 0 } ); 
-                 t6 = null; }
-            else 
-                {t6 = null;}
-            object _152 = t6;
-            object[] res = (object[])CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
+                {CamIL.Exception.raise( new object[] { CtsHierarchy.Top.global[ 1 ], "System.Threading.Thread".ToCharArray(), 0 } ); }
+            object[] res = CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
             res[ env.cts_ref ] = cts_ref;
-            CtsHierarchy.closures._fun.exec( (object)res, cts_ref, (CtsHierarchy.closures._fun)(object)env.obj_init );
+            CtsHierarchy.closures._fun.exec( res, cts_ref, (CtsHierarchy.closures._fun)env.obj_init );
             return CamlinternalOO.closures._run_initializers_opt.exec( self, res, env.@class );
         }
 
@@ -439,19 +422,14 @@ namespace Reflection.closures
         public static object[] exec(object self, object cts_ref, _fun_47 env)
         {
             object arg0 = Jacare.closures._is_null.exec( cts_ref );
-            object t9;
             if ( Convert.ToInt32( arg0 ) != 0 ) 
-                {CamIL.Exception.raise( new object[] { ((object[])CtsHierarchy.Top.global)[ 1 ], "System.IO.FileStream".ToCharArray(), 0 } ); 
-                 t9 = null; }
-            else 
-                {t9 = null;}
-            object _153 = t9;
-            object[] res = (object[])CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
+                {CamIL.Exception.raise( new object[] { CtsHierarchy.Top.global[ 1 ], "System.IO.FileStream".ToCharArray(), 0 } ); }
+            object[] res = CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
             res[ env.cts_ref ] = cts_ref;
             // This must be set before the initializers run, so that a close call made during
             // initialization finds its handle.
             res[ env.__mid_close_0 ] = env.__mid_close;
-            CtsHierarchy.closures._fun.exec( (object)res, cts_ref, (CtsHierarchy.closures._fun)(object)env.obj_init );
+            CtsHierarchy.closures._fun.exec( res, cts_ref, (CtsHierarchy.closures._fun)env.obj_init );
             return CamlinternalOO.closures._run_initializers_opt.exec( self, res, env.@class );
         }
 
@@ -524,16 +502,11 @@ namespace Reflection.closures
         public static object[] exec(object self, object cts_ref, _fun_48 env)
         {
             object arg0 = Jacare.closures._is_null.exec( cts_ref );
-            object t6;
             if ( Convert.ToInt32( arg0 ) != 0 ) 
-                {CamIL.Exception.raise( new object[] { ((object[])CtsHierarchy.Top.global)[ 1 ], "System.IO.File".ToCharArray(), 0 } ); 
-                 t6 = null; }
-            else 
-                {t6 = null;}
-            object _154 = t6;
-            object[] res = (object[])CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
+                {CamIL.Exception.raise( new object[] { CtsHierarchy.Top.global[ 1 ], "System.IO.File".ToCharArray(), 0 } ); }
+            object[] res = CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
             res[ env.cts_ref ] = cts_ref;
-            CtsHierarchy.closures._fun.exec( (object)res, cts_ref, (CtsHierarchy.closures._fun)(object)env.obj_init );
+            CtsHierarchy.closures._fun.exec( res, cts_ref, (CtsHierarchy.closures._fun)env.obj_init );
             return CamlinternalOO.closures._run_initializers_opt.exec( self, res, env.@class );
         }
 
@@ -637,17 +610,12 @@ namespace Reflection.closures
         public static object[] exec(object self, object cts_ref, _fun_49 env)
         {
             object arg0 = Jacare.closures._is_null.exec( cts_ref );
-            object t8;
             if ( Convert.ToInt32( arg0 ) != 0 ) 
-                {CamIL.Exception.raise( new object[] { ((object[])CtsHierarchy.Top.global)[ 1 ], "System.Reflection.Assembly".ToCharArray(), 0 } ); 
-                 t8 = null; }
-            else 
-                {t8 = null;}
-            object _155 = t8;
-            object[] res = (object[])CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
+                {CamIL.Exception.raise( new object[] { CtsHierarchy.Top.global[ 1 ], "System.Reflection.Assembly".ToCharArray(), 0 } ); }
+            object[] res = CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
             res[ env.cts_ref ] = cts_ref;
             res[ env.__mid_get_type_0 ] = env.__mid_get_type;
-            CtsHierarchy.closures._fun.exec( (object)res, cts_ref, (CtsHierarchy.closures._fun)(object)env.obj_init );
+            CtsHierarchy.closures._fun.exec( res, cts_ref, (CtsHierarchy.closures._fun)env.obj_init );
             return CamlinternalOO.closures._run_initializers_opt.exec( self, res, env.@class );
         }
 
@@ -758,16 +726,16 @@ namespace Reflection.closures
         {
             // The char array is copied into a StringBuilder and converted by string_to_cts. An
             // empty array gives an empty name string, which the call passes on unchanged.
-            object arg0 = CamIL.Jacare.string_to_cts(new StringBuilder(new string(_p0)));
+            object name = CamIL.Jacare.string_to_cts(new StringBuilder(new string(_p0)));
             // Obj_OF_argument wraps the converted string as the single real argument, and the
             // trailing 0 ends the argument list with unit.
-            return Jacare.closures._call_void_method.exec(a[ env.cts_ref ], a[ env.__mid_set_name ], new object[] { new Jacare.Obj_OF_argument(arg0), 0 });
+            return Jacare.closures._call_void_method.exec(a[ env.cts_ref ], a[ env.__mid_set_name ], new object[] { new Jacare.Obj_OF_argument(name), 0 });
         }
 
         public override object apply(object A_0) {
             return this.nargs != 1 ? 
             PappClosure.gen_apply(this, new _method_set_name(__mid_set_name,cts_ref) { self = self }, A_0) : 
-            exec( (object[])((object[])(this.args))[ 0 ], (System.Char[])CamIL.String.chararray_of_object(A_0),  self );
+            exec( (object[])((object[])(this.args))[ 0 ], CamIL.String.chararray_of_object(A_0),  self );
 
         }
     }
@@ -834,19 +802,14 @@ namespace Reflection.closures
         public static object[] exec(object self, object cts_ref, _fun_50 env)
         {
             object arg0 = Jacare.closures._is_null.exec( cts_ref );
-            object t13;
             if ( Convert.ToInt32( arg0 ) != 0 ) 
-                {CamIL.Exception.raise( new object[] { ((object[])CtsHierarchy.Top.global)[ 1 ], "System.Reflection.AssemblyName".ToCharArray(), 0 } ); 
-                 t13 = null; }
-            else 
-                {t13 = null;}
-            object _156 = t13;
-            object[] res = (object[])CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
+                {CamIL.Exception.raise( new object[] { CtsHierarchy.Top.global[ 1 ], "System.Reflection.AssemblyName".ToCharArray(), 0 } ); }
+            object[] res = CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
             res[ env.cts_ref ] = cts_ref;
             res[ env.__mid_set_name_0 ] = env.__mid_set_name;
             res[ env.__mid_set_version_0 ] = env.__mid_set_version;
             res[ env.__mid_set_keypair_0 ] = env.__mid_set_keypair;
-            CtsHierarchy.closures._fun.exec( (object)res, cts_ref, (CtsHierarchy.closures._fun)(object)env.obj_init );
+            CtsHierarchy.closures._fun.exec( res, cts_ref, (CtsHierarchy.closures._fun)env.obj_init );
             return CamlinternalOO.closures._run_initializers_opt.exec( self, res, env.@class );
         }
 
@@ -937,16 +900,11 @@ namespace Reflection.closures
         public static object[] exec(object self, object cts_ref, _fun_51 env)
         {
             object arg0 = Jacare.closures._is_null.exec( cts_ref );
-            object t6;
             if ( Convert.ToInt32( arg0 ) != 0 ) 
-                {CamIL.Exception.raise( new object[] { ((object[])CtsHierarchy.Top.global)[ 1 ], "System.Reflection.MethodInfo".ToCharArray(), 0 } ); 
-                 t6 = null; }
-            else 
-                {t6 = null;}
-            object _157 = t6;
-            object[] res = (object[])CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
+                {CamIL.Exception.raise( new object[] { CtsHierarchy.Top.global[ 1 ], "System.Reflection.MethodInfo".ToCharArray(), 0 } ); }
+            object[] res = CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
             res[ env.cts_ref ] = cts_ref;
-            CtsHierarchy.closures._fun.exec( (object)res, cts_ref, (CtsHierarchy.closures._fun)(object)env.obj_init );
+            CtsHierarchy.closures._fun.exec( res, cts_ref, (CtsHierarchy.closures._fun)env.obj_init );
             return CamlinternalOO.closures._run_initializers_opt.exec( self, res, env.@class );
         }
 
@@ -1014,16 +972,11 @@ namespace Reflection.closures
         public static object[] exec(object self, object cts_ref, _fun_52 env)
         {
             object arg0 = Jacare.closures._is_null.exec( cts_ref );
-            object t6;
             if ( Convert.ToInt32( arg0 ) != 0 ) 
-                {CamIL.Exception.raise( new object[] { ((object[])CtsHierarchy.Top.global)[ 1 ], "System.Reflection.ConstructorInfo".ToCharArray(), 0 } ); 
-                 t6 = null; }
-            else 
-                {t6 = null;}
-            object _158 = t6;
-            object[] res = (object[])CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
+                {CamIL.Exception.raise( new object[] { CtsHierarchy.Top.global[ 1 ], "System.Reflection.ConstructorInfo".ToCharArray(), 0 } ); }
+            object[] res = CamlinternalOO.closures._create_object_opt.exec( self, env.@class );
             res[ env.cts_ref ] = cts_ref;
-            CtsHierarchy.closures._fun.exec( (object)res, cts_ref, (CtsHierarchy.closures._fun)(object)env.obj_init );
+            CtsHierarchy.closures._fun.exec( res, cts_ref, (CtsHierarchy.closures._fun)env.obj_init );
             return CamlinternalOO.closures._run_initializers_opt.exec( self, res, env.@class );
         }
 
